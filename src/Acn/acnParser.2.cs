@@ -546,10 +546,10 @@ namespace  Antlr.Acn
 		        	    // The "+" in the rewrite requires at least one segment. With none,
 		        	    // RewriteEarlyExitException is thrown, and it is not a
 		        	    // RecognitionException.
-		        	    if ( !(stream_asn1LID.HasNext()) ) {
+		        	    if ( !(stream_asn1LID.HasNext) ) {
 		        	        throw new RewriteEarlyExitException();
 		        	    }
-		        	    while ( stream_asn1LID.HasNext() )
+		        	    while ( stream_asn1LID.HasNext )
 		        	    {
 		        	        adaptor.AddChild(root_1, stream_asn1LID.NextTree());
 

@@ -4,13 +4,119 @@ using Antlr.Runtime;
 using Antlr.Runtime.Tree;
 using IList 		= System.Collections.IList;
 using ArrayList 	= System.Collections.ArrayList;
-using Stack 		= Antlr.Runtime.Collections.StackList;
 
 using IDictionary	= System.Collections.IDictionary;
 using Hashtable 	= System.Collections.Hashtable;
 
 
 public partial class acnParser : Parser {
+	public const int MODULE_DEF = 4;
+	public const int TYPE_ENCODING = 5;
+	public const int CHILDREN_ENC_SPEC = 6;
+	public const int CHILD = 7;
+	public const int PARAM = 8;
+	public const int REFERENCED_TYPE = 9;
+	public const int ENCODING_SPEC = 10;
+	public const int ENCODING_PROPERTIES = 11;
+	public const int LONG_FIELD = 12;
+	public const int PARAM_LIST = 13;
+	public const int DEFINITIONS = 14;
+	public const int ASSIG_OP = 15;
+	public const int BEGIN = 16;
+	public const int END = 17;
+	public const int LT = 18;
+	public const int GT = 19;
+	public const int WS = 20;
+	public const int COMMENT = 21;
+	public const int DOT = 22;
+	public const int COMMA = 23;
+	public const int UID = 24;
+	public const int INTEGER = 25;
+	public const int BOOLEAN = 26;
+	public const int NULL = 27;
+	public const int ENDIANNES = 28;
+	public const int BIG = 29;
+	public const int LITTLE = 30;
+	public const int ENCODING = 31;
+	public const int POS_INT = 32;
+	public const int TWOSCOMPLEMENT = 33;
+	public const int BCD = 34;
+	public const int ASCII = 35;
+	public const int IEEE754_1985_32 = 36;
+	public const int IEEE754_1985_64 = 37;
+	public const int SIZE = 38;
+	public const int NULL_TERMINATED = 39;
+	public const int INT = 40;
+	public const int MAPPING_FUNCTION = 41;
+	public const int ALIGNTONEXT = 42;
+	public const int BYTE = 43;
+	public const int WORD = 44;
+	public const int DWORD = 45;
+	public const int ENCODE_VALUES = 46;
+	public const int TRUE_VALUE = 47;
+	public const int BitStringLiteral = 48;
+	public const int FALSE_VALUE = 49;
+	public const int PATTERN = 50;
+	public const int PRESENT_WHEN = 51;
+	public const int TERMINATION_PATTERN = 52;
+	public const int DETERMINANT = 56;
+	public const int LID = 57;
+	public const int L_BRACKET = 58;
+	public const int R_BRACKET = 59;
+	public const int T__83 = 83;
+	public const int T__84 = 84;
+	public const int T__85 = 85;
+	public const int EOF = -1;
+
+	public static readonly string[] tokenNames = new string[]
+	{
+		"<invalid>", "<EOR>", "<DOWN>", "<UP>", "MODULE_DEF", "TYPE_ENCODING",
+		"CHILDREN_ENC_SPEC", "CHILD", "PARAM", "REFERENCED_TYPE", "ENCODING_SPEC", "ENCODING_PROPERTIES",
+		"LONG_FIELD", "PARAM_LIST", "DEFINITIONS", "ASSIG_OP", "BEGIN", "END",
+		"LT", "GT", "WS", "COMMENT", "DOT", "COMMA",
+		"UID", "INTEGER", "BOOLEAN", "NULL", "ENDIANNES", "BIG",
+		"LITTLE", "ENCODING", "POS_INT", "TWOSCOMPLEMENT", "BCD", "ASCII",
+		"IEEE754_1985_32", "IEEE754_1985_64", "SIZE", "NULL_TERMINATED", "INT", "MAPPING_FUNCTION",
+		"ALIGNTONEXT", "BYTE", "WORD", "DWORD", "ENCODE_VALUES", "TRUE_VALUE",
+		"BitStringLiteral", "FALSE_VALUE", "PATTERN", "PRESENT_WHEN", "TERMINATION_PATTERN", "<53>",
+		"<54>", "<55>", "DETERMINANT", "LID", "L_BRACKET", "R_BRACKET",
+		"<60>", "<61>", "<62>", "<63>", "<64>", "<65>",
+		"<66>", "<67>", "<68>", "<69>", "<70>", "<71>",
+		"<72>", "<73>", "<74>", "<75>", "<76>", "<77>",
+		"<78>", "<79>", "<80>", "<81>", "<82>", "':'",
+		"'['", "']'"
+	};
+
+	protected DFA6 dfa6;
+
+	public acnParser(ITokenStream input)
+		: this(input, new RecognizerSharedState()) {
+	}
+
+	protected ITreeAdaptor adaptor = new CommonTreeAdaptor();
+
+	public acnParser(ITokenStream input, RecognizerSharedState state)
+		: base(input, state) {
+		this.dfa6 = new DFA6(this);
+	}
+
+	public ITreeAdaptor TreeAdaptor {
+		get {
+			return this.adaptor;
+		}
+
+		set {
+			this.adaptor = value;
+		}
+	}
+
+	public override string[] TokenNames {
+		get { return acnParser.tokenNames; }
+	}
+
+	public override string GrammarFileName {
+		get { return "AcnAntlr.g"; }
+	}
 
 	// $ANTLR start "singleParam"
 	public acnParser.singleParam_return singleParam()
@@ -390,13 +496,13 @@ public partial class acnParser : Parser {
    			    // Missing parts add no child. The number and position of children therefore vary:
    			    // with only a children block, that block is child 0. Consumers must check node
    			    // types rather than rely on fixed indexes.
-   			    if ( stream_propertyList.HasNext() )
+   			    if ( stream_propertyList.HasNext )
    			    {
    			        adaptor.AddChild(root_1, stream_propertyList.NextTree());
 
    			    }
    			    stream_propertyList.Reset();
-   			    if ( stream_childrenSpec.HasNext() )
+   			    if ( stream_childrenSpec.HasNext )
    			    {
    			        adaptor.AddChild(root_1, stream_childrenSpec.NextTree());
 
@@ -504,10 +610,10 @@ public partial class acnParser : Parser {
 
    			    // The tree requires at least one property. An empty stream here raises a rewrite
    			    // exception instead of producing an empty ENCODING_PROPERTIES node.
-   			    if ( !(stream_property.HasNext()) ) {
+   			    if ( !(stream_property.HasNext) ) {
    			        throw new RewriteEarlyExitException();
    			    }
-   			    while ( stream_property.HasNext() )
+   			    while ( stream_property.HasNext )
    			    {
    			        adaptor.AddChild(root_1, stream_property.NextTree());
 
@@ -936,5 +1042,65 @@ public partial class acnParser : Parser {
 	return retval;
 }
 
+
+    public partial class singleParam_return : ParserRuleReturnScope
+    {
+        private object tree;
+        override public object Tree
+        {
+            get { return tree; }
+            set { tree = (object) value; }
+        }
+    };
+
+    public partial class asn1Type_return : ParserRuleReturnScope
+    {
+        private object tree;
+        override public object Tree
+        {
+            get { return tree; }
+            set { tree = (object) value; }
+        }
+    };
+
+    public partial class encodingSpec_return : ParserRuleReturnScope
+    {
+        private object tree;
+        override public object Tree
+        {
+            get { return tree; }
+            set { tree = (object) value; }
+        }
+    };
+
+    public partial class propertyList_return : ParserRuleReturnScope
+    {
+        private object tree;
+        override public object Tree
+        {
+            get { return tree; }
+            set { tree = (object) value; }
+        }
+    };
+
+    public partial class property_return : ParserRuleReturnScope
+    {
+        private object tree;
+        override public object Tree
+        {
+            get { return tree; }
+            set { tree = (object) value; }
+        }
+    };
+
+    public partial class endiannessProp_return : ParserRuleReturnScope
+    {
+        private object tree;
+        override public object Tree
+        {
+            get { return tree; }
+            set { tree = (object) value; }
+        }
+    };
 }
 }

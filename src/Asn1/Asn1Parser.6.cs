@@ -3,7 +3,6 @@ using Antlr.Runtime;
 using Antlr.Runtime.Tree;
 using IList 		= System.Collections.IList;
 using ArrayList 	= System.Collections.ArrayList;
-using Stack 		= Antlr.Runtime.Collections.StackList;
 
 using IDictionary	= System.Collections.IDictionary;
 using Hashtable		= System.Collections.Hashtable;
@@ -166,7 +165,7 @@ public partial class asn1Parser : Parser {
     	            	    adaptor.AddChild(root_1, stream_identifier.NextTree());
     	            	    adaptor.AddChild(root_1, stream_type.NextTree());
     	            	    // Asn1.g:205:13: ( optOrDef )?
-    	            	    if ( stream_optOrDef.HasNext() )
+    	            	    if ( stream_optOrDef.HasNext )
     	            	    {
     	            	        adaptor.AddChild(root_1, stream_optOrDef.NextNode());
 
@@ -176,7 +175,7 @@ public partial class asn1Parser : Parser {
     	            	    // once.
     	            	    stream_optOrDef.Reset();
     	            	    // Asn1.g:206:12: ( ^( DEFAULT_VALUE value ) )?
-    	            	    if ( stream_value.HasNext() )
+    	            	    if ( stream_value.HasNext )
     	            	    {
     	            	        // Asn1.g:207:15: ^( DEFAULT_VALUE value )
     	            	        {
@@ -413,7 +412,7 @@ public partial class asn1Parser : Parser {
             	    root_1 = (object)adaptor.BecomeRoot((object)adaptor.Create(SEQUENCE_OF_TYPE, a), root_1);
 
             	    // Asn1.g:215:32: ( sizeShortConstraint )?
-            	    if ( stream_sizeShortConstraint.HasNext() )
+            	    if ( stream_sizeShortConstraint.HasNext )
             	    {
             	        // At most one of the two constraint forms is present, since only one
             	        // branch of the choice above can run. The child order is constraint,
@@ -423,14 +422,14 @@ public partial class asn1Parser : Parser {
             	    }
             	    stream_sizeShortConstraint.Reset();
             	    // Asn1.g:215:55: ( constraint )?
-            	    if ( stream_constraint.HasNext() )
+            	    if ( stream_constraint.HasNext )
             	    {
             	        adaptor.AddChild(root_1, stream_constraint.NextTree());
 
             	    }
             	    stream_constraint.Reset();
             	    // Asn1.g:215:67: ( identifier )?
-            	    if ( stream_identifier.HasNext() )
+            	    if ( stream_identifier.HasNext )
             	    {
             	        adaptor.AddChild(root_1, stream_identifier.NextTree());
 
@@ -604,21 +603,21 @@ public partial class asn1Parser : Parser {
             	    root_1 = (object)adaptor.BecomeRoot((object)adaptor.Create(SET_OF_TYPE, a), root_1);
 
             	    // Asn1.g:220:29: ( sizeShortConstraint )?
-            	    if ( stream_sizeShortConstraint.HasNext() )
+            	    if ( stream_sizeShortConstraint.HasNext )
             	    {
             	        adaptor.AddChild(root_1, stream_sizeShortConstraint.NextTree());
 
             	    }
             	    stream_sizeShortConstraint.Reset();
             	    // Asn1.g:221:12: ( constraint )?
-            	    if ( stream_constraint.HasNext() )
+            	    if ( stream_constraint.HasNext )
             	    {
             	        adaptor.AddChild(root_1, stream_constraint.NextTree());
 
             	    }
             	    stream_constraint.Reset();
             	    // Asn1.g:221:24: ( identifier )?
-            	    if ( stream_identifier.HasNext() )
+            	    if ( stream_identifier.HasNext )
             	    {
             	        adaptor.AddChild(root_1, stream_identifier.NextTree());
 
@@ -654,5 +653,35 @@ public partial class asn1Parser : Parser {
         return retval;
     }
     // $ANTLR end setOfType
+
+    public partial class componentType_return : ParserRuleReturnScope
+    {
+        private object tree;
+        override public object Tree
+        {
+            get { return tree; }
+            set { tree = (object) value; }
+        }
+    };
+
+    public partial class sequenceOfType_return : ParserRuleReturnScope
+    {
+        private object tree;
+        override public object Tree
+        {
+            get { return tree; }
+            set { tree = (object) value; }
+        }
+    };
+
+    public partial class setOfType_return : ParserRuleReturnScope
+    {
+        private object tree;
+        override public object Tree
+        {
+            get { return tree; }
+            set { tree = (object) value; }
+        }
+    };
 }
 }

@@ -387,5 +387,85 @@ public partial class asn1Parser : Parser {
 
  
 
+
+    public partial class lID_return : ParserRuleReturnScope
+    {
+        private object tree;
+        override public object Tree
+        {
+            get { return tree; }
+            set { tree = (object) value; }
+        }
+    };
+
+    public partial class modulereference_return : ParserRuleReturnScope
+    {
+        private object tree;
+        override public object Tree
+        {
+            get { return tree; }
+            set { tree = (object) value; }
+        }
+    };
+
+    public partial class typereference_return : ParserRuleReturnScope
+    {
+        private object tree;
+        override public object Tree
+        {
+            get { return tree; }
+            set { tree = (object) value; }
+        }
+    };
+
+    public partial class valuereference_return : ParserRuleReturnScope
+    {
+        private object tree;
+        override public object Tree
+        {
+            get { return tree; }
+            set { tree = (object) value; }
+        }
+    };
+
+    public partial class identifier_return : ParserRuleReturnScope
+    {
+        private object tree;
+        override public object Tree
+        {
+            get { return tree; }
+            set { tree = (object) value; }
+        }
+    };
+
+    public partial class versionNumber_return : ParserRuleReturnScope
+    {
+        private object tree;
+        override public object Tree
+        {
+            get { return tree; }
+            set { tree = (object) value; }
+        }
+    };
+
+    public partial class objectIdentifier_return : ParserRuleReturnScope
+    {
+        private object tree;
+        override public object Tree
+        {
+            get { return tree; }
+            set { tree = (object) value; }
+        }
+    };
+
+    public partial class relativeOID_return : ParserRuleReturnScope
+    {
+        private object tree;
+        override public object Tree
+        {
+            get { return tree; }
+            set { tree = (object) value; }
+        }
+    };
 }
 } // namespace Antlr.Asn1

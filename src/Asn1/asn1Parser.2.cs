@@ -343,7 +343,7 @@ namespace  Antlr.Asn1
             		    // tokens are matched, but none of them becomes a child.
             		    adaptor.AddChild(root_1, stream_modulereference.NextTree());
             		    // src/Asn1/Packet/Antlr-Grammar/parser.g:119:5: ( EXPLICIT )?
-            		    if ( stream_EXPLICIT.HasNext() )
+            		    if ( stream_EXPLICIT.HasNext )
             		    {
             		        // At most one of the EXPLICIT, IMPLICIT and AUTOMATIC children can
             		        // appear, because the header accepts only one tagging clause. None of
@@ -355,21 +355,21 @@ namespace  Antlr.Asn1
             		    // most one token each, so each optional child is added at most once.
             		    stream_EXPLICIT.Reset();
             		    // src/Asn1/Packet/Antlr-Grammar/parser.g:120:5: ( IMPLICIT )?
-            		    if ( stream_IMPLICIT.HasNext() )
+            		    if ( stream_IMPLICIT.HasNext )
             		    {
             		        adaptor.AddChild(root_1, stream_IMPLICIT.NextNode());
 
             		    }
             		    stream_IMPLICIT.Reset();
             		    // src/Asn1/Packet/Antlr-Grammar/parser.g:121:5: ( AUTOMATIC )?
-            		    if ( stream_AUTOMATIC.HasNext() )
+            		    if ( stream_AUTOMATIC.HasNext )
             		    {
             		        adaptor.AddChild(root_1, stream_AUTOMATIC.NextNode());
 
             		    }
             		    stream_AUTOMATIC.Reset();
             		    // src/Asn1/Packet/Antlr-Grammar/parser.g:122:5: ( EXTENSIBILITY )?
-            		    if ( stream_EXTENSIBILITY.HasNext() )
+            		    if ( stream_EXTENSIBILITY.HasNext )
             		    {
             		        // An EXTENSIBILITY child stands for the whole EXTENSIBILITY IMPLIED
             		        // clause; the IMPLIED token itself is dropped.
@@ -378,14 +378,14 @@ namespace  Antlr.Asn1
             		    }
             		    stream_EXTENSIBILITY.Reset();
             		    // src/Asn1/Packet/Antlr-Grammar/parser.g:123:5: ( exports )?
-            		    if ( stream_exports.HasNext() )
+            		    if ( stream_exports.HasNext )
             		    {
             		        adaptor.AddChild(root_1, stream_exports.NextTree());
 
             		    }
             		    stream_exports.Reset();
             		    // src/Asn1/Packet/Antlr-Grammar/parser.g:124:5: ( imports )?
-            		    if ( stream_imports.HasNext() )
+            		    if ( stream_imports.HasNext )
             		    {
             		        // The imports rule returns its modules under a nil root. Adding it
             		        // here puts each imported module directly under the module root, with
@@ -395,7 +395,7 @@ namespace  Antlr.Asn1
             		    }
             		    stream_imports.Reset();
             		    // src/Asn1/Packet/Antlr-Grammar/parser.g:125:5: ( typeAssigment )*
-            		    while ( stream_typeAssigment.HasNext() )
+            		    while ( stream_typeAssigment.HasNext )
             		    {
             		        // All type assignments are attached before all value assignments, so
             		        // the tree does not keep their order from the source. A type
@@ -406,7 +406,7 @@ namespace  Antlr.Asn1
             		    }
             		    stream_typeAssigment.Reset();
             		    // src/Asn1/Packet/Antlr-Grammar/parser.g:126:5: ( valueAssigment )*
-            		    while ( stream_valueAssigment.HasNext() )
+            		    while ( stream_valueAssigment.HasNext )
             		    {
             		        adaptor.AddChild(root_1, stream_valueAssigment.NextTree());
 
@@ -741,20 +741,20 @@ namespace  Antlr.Asn1
             	        	// 136:8: -> ( ^( EXPORTS ( typereference )* ( valuereference )* ) )?
             	        	{
             	        	    // src/Asn1/Packet/Antlr-Grammar/parser.g:136:11: ( ^( EXPORTS ( typereference )* ( valuereference )* ) )?
-            	        	    if ( stream_typereference.HasNext() || stream_valuereference.HasNext() || stream_EXPORTS.HasNext() )
+            	        	    if ( stream_typereference.HasNext || stream_valuereference.HasNext || stream_EXPORTS.HasNext )
             	        	    {
             	        	        object root_1 = (object)adaptor.GetNilNode();
             	        	        root_1 = (object)adaptor.BecomeRoot(stream_EXPORTS.NextNode(), root_1);
 
             	        	        // src/Asn1/Packet/Antlr-Grammar/parser.g:137:11: ( typereference )*
-            	        	        while ( stream_typereference.HasNext() )
+            	        	        while ( stream_typereference.HasNext )
             	        	        {
             	        	            adaptor.AddChild(root_1, stream_typereference.NextTree());
 
             	        	        }
             	        	        stream_typereference.Reset();
             	        	        // src/Asn1/Packet/Antlr-Grammar/parser.g:138:15: ( valuereference )*
-            	        	        while ( stream_valuereference.HasNext() )
+            	        	        while ( stream_valuereference.HasNext )
             	        	        {
             	        	            adaptor.AddChild(root_1, stream_valuereference.NextTree());
 
@@ -880,7 +880,7 @@ namespace  Antlr.Asn1
             		// 144:7: -> ( importFromModule )*
             		{
             		    // src/Asn1/Packet/Antlr-Grammar/parser.g:145:9: ( importFromModule )*
-            		    while ( stream_importFromModule.HasNext() )
+            		    while ( stream_importFromModule.HasNext )
             		    {
             		        // No IMPORTS node is built. Each importFromModule subtree becomes a
             		        // sibling under a nil root, and an empty clause such as "IMPORTS ;"
@@ -919,5 +919,35 @@ namespace  Antlr.Asn1
             return retval;
         }
 
+
+    public partial class moduleDefinition_return : ParserRuleReturnScope
+    {
+        private object tree;
+        override public object Tree
+        {
+            get { return tree; }
+            set { tree = (object) value; }
+        }
+    };
+
+    public partial class exports_return : ParserRuleReturnScope
+    {
+        private object tree;
+        override public object Tree
+        {
+            get { return tree; }
+            set { tree = (object) value; }
+        }
+    };
+
+    public partial class imports_return : ParserRuleReturnScope
+    {
+        private object tree;
+        override public object Tree
+        {
+            get { return tree; }
+            set { tree = (object) value; }
+        }
+    };
     }
 }

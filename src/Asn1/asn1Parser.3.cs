@@ -174,10 +174,10 @@ public partial class asn1Parser : Parser
             	    // exception clause and the second list are parsed only after EXT_MARK has
             	    // matched, so whenever this holds the marker stream is non-empty. The tree is
             	    // ENUMERATED_TYPE(items [EXT_MARK [exceptionSpec] [items]]).
-            	    if ( stream_en2.HasNext() || stream_ext.HasNext() || stream_exceptionSpec.HasNext() )
+            	    if ( stream_en2.HasNext || stream_ext.HasNext || stream_exceptionSpec.HasNext )
             	    {
             	        adaptor.AddChild(root_1, stream_ext.NextNode());
-            	        if ( stream_exceptionSpec.HasNext() )
+            	        if ( stream_exceptionSpec.HasNext )
             	        {
             	            adaptor.AddChild(root_1, stream_exceptionSpec.NextTree());
 
@@ -185,7 +185,7 @@ public partial class asn1Parser : Parser
             	        // Resetting lets each stream be read again if the rewrite block repeats;
             	        // the extra resets after the block follow the same rule.
             	        stream_exceptionSpec.Reset();
-            	        if ( stream_en2.HasNext() )
+            	        if ( stream_en2.HasNext )
             	        {
             	            adaptor.AddChild(root_1, stream_en2.NextTree());
 
@@ -301,11 +301,11 @@ public partial class asn1Parser : Parser
             	    // This is a one-or-more rewrite and throws if nothing was collected. The first
             	    // item is always added before the loop, so the normal path never reaches the
             	    // throw.
-            	    if ( !(stream_enumeratedLstItem.HasNext()) ) {
+            	    if ( !(stream_enumeratedLstItem.HasNext) ) {
             	        throw new RewriteEarlyExitException();
             	    }
             	    // Items become siblings under a nil root. Commas are dropped from the tree.
-            	    while ( stream_enumeratedLstItem.HasNext() )
+            	    while ( stream_enumeratedLstItem.HasNext )
             	    {
             	        adaptor.AddChild(root_0, stream_enumeratedLstItem.NextTree());
 
@@ -456,13 +456,13 @@ public partial class asn1Parser : Parser
             	    root_1 = (object)adaptor.BecomeRoot((object)adaptor.Create(NUMBER_LST_ITEM, "NUMBER_LST_ITEM"), root_1);
 
             	    adaptor.AddChild(root_1, stream_identifier.NextTree());
-            	    if ( stream_INT.HasNext() )
+            	    if ( stream_INT.HasNext )
             	    {
             	        adaptor.AddChild(root_1, stream_INT.NextNode());
 
             	    }
             	    stream_INT.Reset();
-            	    if ( stream_val.HasNext() )
+            	    if ( stream_val.HasNext )
             	    {
             	        {
             	        object root_2 = (object)adaptor.GetNilNode();
@@ -633,7 +633,7 @@ public partial class asn1Parser : Parser
             	    // with empty braces, it is a lone node built from the INTEGER token.
             	    root_1 = (object)adaptor.BecomeRoot((object)adaptor.Create(INTEGER_TYPE, INTEGER104), root_1);
 
-            	    while ( stream_integerTypeListItem.HasNext() )
+            	    while ( stream_integerTypeListItem.HasNext )
             	    {
             	        adaptor.AddChild(root_1, stream_integerTypeListItem.NextTree());
 
@@ -668,5 +668,45 @@ public partial class asn1Parser : Parser
         return retval;
     }
 
+
+    public partial class enumeratedType_return : ParserRuleReturnScope
+    {
+        private object tree;
+        override public object Tree
+        {
+            get { return tree; }
+            set { tree = (object) value; }
+        }
+    };
+
+    public partial class enumeratedTypeItems_return : ParserRuleReturnScope
+    {
+        private object tree;
+        override public object Tree
+        {
+            get { return tree; }
+            set { tree = (object) value; }
+        }
+    };
+
+    public partial class enumeratedLstItem_return : ParserRuleReturnScope
+    {
+        private object tree;
+        override public object Tree
+        {
+            get { return tree; }
+            set { tree = (object) value; }
+        }
+    };
+
+    public partial class integerType_return : ParserRuleReturnScope
+    {
+        private object tree;
+        override public object Tree
+        {
+            get { return tree; }
+            set { tree = (object) value; }
+        }
+    };
 } // Class asn1Parser
 } // Namespace

@@ -10,35 +10,6 @@ using Antlr.Runtime.Tree;
 namespace Antlr.Asn1 {
 public partial class asn1Parser : Parser {
     /// <summary>
-    /// Token type codes shared with the token vocabulary. CHOICE_EXT_ITEM, SEQUENCE_TYPE, SET_TYPE
-    /// and SEQUENCE_BODY are only ever used here as tree node types given to adaptor.Create, never
-    /// matched from input.
-    /// </summary>
-    public const int CHOICE_EXT_ITEM = 19;
-    public const int COMPONENTS = 124;
-    public const int SET = 121;
-    public const int L_BRACKET = 84;
-    public const int COMMA = 101;
-    public const int LID = 105;
-    public const int SEQUENCE_TYPE = 20;
-    public const int NUMERIC_VALUE2 = 66;
-    public const int T__177 = 177;
-    public const int T__178 = 178;
-    public const int EXT_MARK = 116;
-    public const int CHOICE_VALUE = 62;
-    public const int INT = 87;
-    public const int SEQUENCE = 120;
-    public const int SET_TYPE = 21;
-    public const int SEQUENCE_BODY = 22;
-    public const int R_BRACKET = 85;
-
-    /// <summary>
-    /// Builds every node in the rules below. It is dereferenced without a null check, so it must be
-    /// set before any rule runs.
-    /// </summary>
-    protected ITreeAdaptor adaptor;
-
-    /// <summary>
     /// Follow sets passed to Match and PushFollow. Error recovery uses them to resynchronise, so
     /// each one must stay paired with the call site its name gives.
     /// </summary>
@@ -151,10 +122,10 @@ public partial class asn1Parser : Parser {
     			{
     			    // The rewrite is one-or-more. The first alternative is always added to the
     			    // stream before the loop, so an empty stream here means nothing was collected.
-    			    if ( !(stream_extensionAdditionAlternative.HasNext()) ) {
+    			    if ( !(stream_extensionAdditionAlternative.HasNext) ) {
     			        throw new RewriteEarlyExitException();
     			    }
-    			    while ( stream_extensionAdditionAlternative.HasNext() )
+    			    while ( stream_extensionAdditionAlternative.HasNext )
     			    {
     			        adaptor.AddChild(root_0, stream_extensionAdditionAlternative.NextTree());
 
@@ -305,7 +276,7 @@ public partial class asn1Parser : Parser {
     	    	        	    root_1 = (object)adaptor.BecomeRoot((object)adaptor.Create(CHOICE_EXT_ITEM, string_literal96), root_1);
 
     	    	        	    // src/asn1.g:205:36: ( versionNumber )?
-    	    	        	    if ( stream_versionNumber.HasNext() )
+    	    	        	    if ( stream_versionNumber.HasNext )
     	    	        	    {
     	    	        	        adaptor.AddChild(root_1, stream_versionNumber.NextTree());
 
@@ -446,7 +417,7 @@ public partial class asn1Parser : Parser {
     	    		    root_1 = (object)adaptor.BecomeRoot((object)adaptor.Create(SEQUENCE_TYPE, SEQUENCE103), root_1);
 
     	    		    // src/asn1.g:215:38: ( sequenceOrSetBody )?
-    	    		    if ( stream_sequenceOrSetBody.HasNext() )
+    	    		    if ( stream_sequenceOrSetBody.HasNext )
     	    		    {
     	    		        adaptor.AddChild(root_1, stream_sequenceOrSetBody.NextTree());
 
@@ -562,7 +533,7 @@ public partial class asn1Parser : Parser {
     	    		    root_1 = (object)adaptor.BecomeRoot((object)adaptor.Create(SET_TYPE, SET107), root_1);
 
     	    		    // src/asn1.g:223:28: ( sequenceOrSetBody )?
-    	    		    if ( stream_sequenceOrSetBody.HasNext() )
+    	    		    if ( stream_sequenceOrSetBody.HasNext )
     	    		    {
     	    		        adaptor.AddChild(root_1, stream_sequenceOrSetBody.NextTree());
 
@@ -708,7 +679,7 @@ public partial class asn1Parser : Parser {
     	    	        	    // on this branch before the optional comma was examined.
     	    	        	    adaptor.AddChild(root_1, stream_componentTypeList.NextTree());
     	    	        	    // src/asn1.g:233:11: ( seqOrSetExtBody )?
-    	    	        	    if ( stream_seqOrSetExtBody.HasNext() )
+    	    	        	    if ( stream_seqOrSetExtBody.HasNext )
     	    	        	    {
     	    	        	        adaptor.AddChild(root_1, stream_seqOrSetExtBody.NextTree());
 
@@ -783,5 +754,55 @@ public partial class asn1Parser : Parser {
     }
 	// $ANTLR end "sequenceOrSetBody"
 
+
+    public partial class choiceListExtension_return : ParserRuleReturnScope
+    {
+        private object tree;
+        override public object Tree
+        {
+            get { return tree; }
+            set { tree = (object) value; }
+        }
+    };
+
+    public partial class extensionAdditionAlternative_return : ParserRuleReturnScope
+    {
+        private object tree;
+        override public object Tree
+        {
+            get { return tree; }
+            set { tree = (object) value; }
+        }
+    };
+
+    public partial class sequenceType_return : ParserRuleReturnScope
+    {
+        private object tree;
+        override public object Tree
+        {
+            get { return tree; }
+            set { tree = (object) value; }
+        }
+    };
+
+    public partial class setType_return : ParserRuleReturnScope
+    {
+        private object tree;
+        override public object Tree
+        {
+            get { return tree; }
+            set { tree = (object) value; }
+        }
+    };
+
+    public partial class sequenceOrSetBody_return : ParserRuleReturnScope
+    {
+        private object tree;
+        override public object Tree
+        {
+            get { return tree; }
+            set { tree = (object) value; }
+        }
+    };
 }
 }

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using Antlr.Runtime;
 using IList 		= System.Collections.IList;
 using ArrayList 	= System.Collections.ArrayList;
-using Stack 		= Antlr.Runtime.Collections.StackList;
 
 using IDictionary	= System.Collections.IDictionary;
 using Hashtable 	= System.Collections.Hashtable;
@@ -12,22 +11,6 @@ using Antlr.Asn1;
 
 namespace Antlr.Asn1 {
 public partial class asn1Parser : Parser {
-    /// <summary>
-    /// Token type numbers that the lookahead checks below compare against input.LA. They must equal
-    /// the types the token source produces, or every decision in this part silently takes the wrong
-    /// branch.
-    /// </summary>
-    public const int SEQUENCE_EXT_GROUP = 25;  // absolute value: 25
-    public const int COMPONENTS = 124;         // absolute value: 124
-    public const int EXCEPTION_SPEC_TYPE_VALUE = 72;   // absolute value: 72
-    public const int COMMA      = 101;        // absolute value: 101
-    public const int LID        = 105;        // absolute value: 105
-    public const int T__177    = 177;         // absolute value: 177
-    public const int T__179    = 179;         // absolute value: 179
-    public const int T__178    = 178;         // absolute value: 178
-    public const int EXT_MARK   = 116;        // absolute value: 116
-    public const int SEQUENCE_EXT_BODY  = 23; // absolute value: 23
-    public const int INT        = 87;         // absolute value: 87
 
     /// <summary>
     /// Follow sets used for error recovery. Each one belongs to one Match or PushFollow site, named
@@ -54,7 +37,6 @@ public partial class asn1Parser : Parser {
     public static readonly BitSet FOLLOW_COMMA_in_componentTypeList2529  = new BitSet(new ulong[]{0x3820000000UL});
     public static readonly BitSet FOLLOW_componentType_in_componentTypeList2531  = new BitSet(new ulong[]{0x22UL});
 
-    protected ITreeAdaptor adaptor;
 
 
 
@@ -245,28 +227,28 @@ public partial class asn1Parser : Parser {
 	        	    root_1 = (object)adaptor.BecomeRoot((object)adaptor.Create(SEQUENCE_EXT_BODY, EXT_MARK210), root_1);
 
 	        	    // asn1.g:674:53: ( exceptionSpec )?
-	        	    if ( stream_exceptionSpec.HasNext() )
+	        	    if ( stream_exceptionSpec.HasNext )
 	        	    {
 	        	        adaptor.AddChild(root_1, stream_exceptionSpec.NextTree());
 
 	        	    }
 	        	    stream_exceptionSpec.Reset();
 	        	    // asn1.g:674:68: ( extensionAdditionList )?
-	        	    if ( stream_extensionAdditionList.HasNext() )
+	        	    if ( stream_extensionAdditionList.HasNext )
 	        	    {
 	        	        adaptor.AddChild(root_1, stream_extensionAdditionList.NextTree());
 
 	        	    }
 	        	    stream_extensionAdditionList.Reset();
 	        	    // ( $extMark2)?
-	        	    if ( stream_extMark2.HasNext() )
+	        	    if ( stream_extMark2.HasNext )
 	        	    {
 	        	        adaptor.AddChild(root_1, stream_extMark2.NextNode());
 
 	        	    }
 	        	    stream_extMark2.Reset();
 	        	    // asn1.g:674:92: ( componentTypeList )?
-	        	    if ( stream_componentTypeList.HasNext() )
+	        	    if ( stream_componentTypeList.HasNext )
 	        	    {
 	        	        adaptor.AddChild(root_1, stream_componentTypeList.NextTree());
 
@@ -394,13 +376,13 @@ public partial class asn1Parser : Parser {
 	        	{
 	        	    // The rewrite demands one or more additions. An empty stream throws here
 	        	    // instead of producing an empty list.
-	        	    if ( !(stream_extensionAddition.HasNext()) ) {
+	        	    if ( !(stream_extensionAddition.HasNext) ) {
 	        	        throw new RewriteEarlyExitException();
 	        	    }
 	        	    // The additions go under a nil root with no node of their own. Post-processing
 	        	    // unwraps a single addition, but two or more stay as a flat nil-rooted list.
 	        	    // Each caller splices them into its own node.
-	        	    while ( stream_extensionAddition.HasNext() )
+	        	    while ( stream_extensionAddition.HasNext )
 	        	    {
 	        	        adaptor.AddChild(root_0, stream_extensionAddition.NextTree());
 
@@ -607,7 +589,7 @@ public partial class asn1Parser : Parser {
 	        	    root_1 = (object)adaptor.BecomeRoot((object)adaptor.Create(SEQUENCE_EXT_GROUP, L_BRACES223), root_1);
 
 	        	    // asn1.g:731:45: ( versionNumber )?
-	        	    if ( stream_versionNumber.HasNext() )
+	        	    if ( stream_versionNumber.HasNext )
 	        	    {
 	        	        adaptor.AddChild(root_1, stream_versionNumber.NextTree());
 
@@ -732,10 +714,10 @@ public partial class asn1Parser : Parser {
 	        	{
 	        	    // A list always has at least one component type, because the first call above
 	        	    // adds one before the loop. This check enforces the "+" of the rewrite.
-	        	    if ( !(stream_componentType.HasNext()) ) {
+	        	    if ( !(stream_componentType.HasNext) ) {
 	        	        throw new RewriteEarlyExitException();
 	        	    }
-	        	    while ( stream_componentType.HasNext() )
+	        	    while ( stream_componentType.HasNext )
 	        	    {
 	        	        // The items are emitted under a nil root, so each caller receives them as
 	        	        // siblings to splice in, not as a single list node.
@@ -766,5 +748,55 @@ public partial class asn1Parser : Parser {
 
 	// $ANTLR ^ javaRuleCatchStart: 747:1: componentTypeList : componentType ( COMMA componentType )* ;
 
+
+    public partial class seqOrSetExtBody_return : ParserRuleReturnScope
+    {
+        private object tree;
+        override public object Tree
+        {
+            get { return tree; }
+            set { tree = (object) value; }
+        }
+    };
+
+    public partial class extensionAdditionList_return : ParserRuleReturnScope
+    {
+        private object tree;
+        override public object Tree
+        {
+            get { return tree; }
+            set { tree = (object) value; }
+        }
+    };
+
+    public partial class extensionAddition_return : ParserRuleReturnScope
+    {
+        private object tree;
+        override public object Tree
+        {
+            get { return tree; }
+            set { tree = (object) value; }
+        }
+    };
+
+    public partial class extensionAdditionGroup_return : ParserRuleReturnScope
+    {
+        private object tree;
+        override public object Tree
+        {
+            get { return tree; }
+            set { tree = (object) value; }
+        }
+    };
+
+    public partial class componentTypeList_return : ParserRuleReturnScope
+    {
+        private object tree;
+        override public object Tree
+        {
+            get { return tree; }
+            set { tree = (object) value; }
+        }
+    };
 }
 }

@@ -3,7 +3,6 @@ namespace  Antlr.Asn1
 	using Antlr.Runtime;
 	using IList 		= System.Collections.IList;
 	using ArrayList 	= System.Collections.ArrayList;
-	using Stack 		= Antlr.Runtime.Collections.StackList;
 	
 	using IDictionary	= System.Collections.IDictionary;
 	using Hashtable 	= System.Collections.Hashtable;
@@ -529,7 +528,7 @@ public partial class asn1Parser : Parser
                     	    root_1 = (object)adaptor.BecomeRoot((object)adaptor.Create(REFERENCED_TYPE, str1), root_1);
 
                     	    adaptor.AddChild(root_1, stream_str1.NextNode());
-                    	    if ( stream_str2.HasNext() )
+                    	    if ( stream_str2.HasNext )
                     	    {
                     	        adaptor.AddChild(root_1, stream_str2.NextNode());
                     	    }
@@ -616,13 +615,13 @@ public partial class asn1Parser : Parser
 
                     	    adaptor.AddChild(root_1, stream_str1.NextNode());
                     	    // asn1.g:808:17: ( $str2)?
-                    	    if ( stream_str2.HasNext() )
+                    	    if ( stream_str2.HasNext )
                     	    {
                     	        adaptor.AddChild(root_1, stream_str2.NextNode());
                     	    }
                     	    stream_str2.Reset();
                     	    // asn1.g:808:25: ( actualParameterList )?
-                    	    if ( stream_actualParameterList.HasNext() )
+                    	    if ( stream_actualParameterList.HasNext )
                     	    {
                     	        adaptor.AddChild(root_1, stream_actualParameterList.NextTree());
                     	    }
@@ -770,10 +769,10 @@ public partial class asn1Parser : Parser
             	    // The rewrite requires one or more parameters. This guard only triggers if the
             	    // stream was left empty, because parsing has already required the first
             	    // parameter.
-            	    if ( !(stream_actualParameter.HasNext()) ) {
+            	    if ( !(stream_actualParameter.HasNext) ) {
             	        throw new RewriteEarlyExitException();
             	    }
-            	    while ( stream_actualParameter.HasNext() )
+            	    while ( stream_actualParameter.HasNext )
             	    {
             	        adaptor.AddChild(root_1, stream_actualParameter.NextTree());
 
@@ -1031,5 +1030,45 @@ public partial class asn1Parser : Parser
         return retval;
     }
 
+
+    public partial class stringType_return : ParserRuleReturnScope
+    {
+        private object tree;
+        override public object Tree
+        {
+            get { return tree; }
+            set { tree = (object) value; }
+        }
+    };
+
+    public partial class referencedType_return : ParserRuleReturnScope
+    {
+        private object tree;
+        override public object Tree
+        {
+            get { return tree; }
+            set { tree = (object) value; }
+        }
+    };
+
+    public partial class actualParameterList_return : ParserRuleReturnScope
+    {
+        private object tree;
+        override public object Tree
+        {
+            get { return tree; }
+            set { tree = (object) value; }
+        }
+    };
+
+    public partial class actualParameter_return : ParserRuleReturnScope
+    {
+        private object tree;
+        override public object Tree
+        {
+            get { return tree; }
+            set { tree = (object) value; }
+        }
+    };
 }
 }

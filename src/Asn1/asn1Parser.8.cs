@@ -440,10 +440,10 @@ public partial class asn1Parser : Parser
         	    	    // The loop above always adds at least one namedValue, so this check only
         	    	    // fires if the stream has been drained; it keeps a NAMED_VALUE_LIST from
         	    	    // ever being built with no children.
-        	    	    if ( !(stream_namedValue.HasNext()) ) {
+        	    	    if ( !(stream_namedValue.HasNext) ) {
         	    	        throw new RewriteEarlyExitException();
         	    	    }
-        	    	    while ( stream_namedValue.HasNext() )
+        	    	    while ( stream_namedValue.HasNext )
         	    	    {
         	    	        adaptor.AddChild(root_1, stream_namedValue.NextTree());
 
@@ -526,10 +526,10 @@ public partial class asn1Parser : Parser
 
         	    	    // As with named values, a VALUE_LIST always has one child or more; an
         	    	    // empty list is produced only by case 12 as EMPTY_LIST.
-        	    	    if ( !(stream_value.HasNext()) ) {
+        	    	    if ( !(stream_value.HasNext) ) {
         	    	        throw new RewriteEarlyExitException();
         	    	    }
-        	    	    while ( stream_value.HasNext() )
+        	    	    while ( stream_value.HasNext )
         	    	    {
         	    	        adaptor.AddChild(root_1, stream_value.NextTree());
 
@@ -610,10 +610,10 @@ public partial class asn1Parser : Parser
 
         	    	    // An OBJECT_ID_VALUE node always has one component child or more, matching
         	    	    // the count check in the loop above.
-        	    	    if ( !(stream_objectIdentifierComponent.HasNext()) ) {
+        	    	    if ( !(stream_objectIdentifierComponent.HasNext) ) {
         	    	        throw new RewriteEarlyExitException();
         	    	    }
-        	    	    while ( stream_objectIdentifierComponent.HasNext() )
+        	    	    while ( stream_objectIdentifierComponent.HasNext )
         	    	    {
         	    	        adaptor.AddChild(root_1, stream_objectIdentifierComponent.NextTree());
 
@@ -659,5 +659,15 @@ public partial class asn1Parser : Parser
     // $ANTLR end "value"
 
 #endregion Rules
+
+    public partial class value_return : ParserRuleReturnScope
+    {
+        private object tree;
+        override public object Tree
+        {
+            get { return tree; }
+            set { tree = (object) value; }
+        }
+    };
 }
 }

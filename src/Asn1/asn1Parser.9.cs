@@ -716,7 +716,7 @@ public partial class asn1Parser : Parser {
     	    	    // order.
     	    	    adaptor.AddChild(root_1, stream_minVal.NextTree());
     	    	    // ( ^( MAX_VAL_PRESENT $maxVal) )?
-    	    	    if ( stream_maxVal.HasNext() )
+    	    	    if ( stream_maxVal.HasNext )
     	    	    {
     	    	        {
     	    	        object root_2 = (object)adaptor.GetNilNode();
@@ -732,7 +732,7 @@ public partial class asn1Parser : Parser {
     	    	    // reused if it appears again in the same rewrite.
     	    	    stream_maxVal.Reset();
     	    	    // ( ^( MIN_VAL_INCLUDED $minIncl) )?
-    	    	    if ( stream_minIncl.HasNext() )
+    	    	    if ( stream_minIncl.HasNext )
     	    	    {
     	    	        {
     	    	        object root_2 = (object)adaptor.GetNilNode();
@@ -749,7 +749,7 @@ public partial class asn1Parser : Parser {
     	    	    }
     	    	    stream_minIncl.Reset();
     	    	    // ( ^( MAX_VAL_INCLUDED $maxIncl) )?
-    	    	    if ( stream_maxIncl.HasNext() )
+    	    	    if ( stream_maxIncl.HasNext )
     	    	    {
     	    	        {
     	    	        object root_2 = (object)adaptor.GetNilNode();
@@ -953,5 +953,75 @@ public partial class asn1Parser : Parser {
         return retval;
     }
 
+
+    public partial class unionConstraint_return : ParserRuleReturnScope
+    {
+        private object tree;
+        override public object Tree
+        {
+            get { return tree; }
+            set { tree = (object) value; }
+        }
+    };
+
+    public partial class intersectionConstraint_return : ParserRuleReturnScope
+    {
+        private object tree;
+        override public object Tree
+        {
+            get { return tree; }
+            set { tree = (object) value; }
+        }
+    };
+
+    public partial class exceptConstraint_return : ParserRuleReturnScope
+    {
+        private object tree;
+        override public object Tree
+        {
+            get { return tree; }
+            set { tree = (object) value; }
+        }
+    };
+
+    public partial class constraintExpression_return : ParserRuleReturnScope
+    {
+        private object tree;
+        override public object Tree
+        {
+            get { return tree; }
+            set { tree = (object) value; }
+        }
+    };
+
+    public partial class valueRangeExpression_return : ParserRuleReturnScope
+    {
+        private object tree;
+        override public object Tree
+        {
+            get { return tree; }
+            set { tree = (object) value; }
+        }
+    };
+
+    public partial class lowerEndValue_return : ParserRuleReturnScope
+    {
+        private object tree;
+        override public object Tree
+        {
+            get { return tree; }
+            set { tree = (object) value; }
+        }
+    };
+
+    public partial class upperEndValue_return : ParserRuleReturnScope
+    {
+        private object tree;
+        override public object Tree
+        {
+            get { return tree; }
+            set { tree = (object) value; }
+        }
+    };
 }
 }

@@ -357,6 +357,40 @@ namespace Antlr.Asn1 {
 
     public const int VisibleString = 129;
 
+    public static readonly string[] tokenNames = new string[]
+    {
+        "<invalid>", "<EOR>", "<DOWN>", "<UP>", "MODULE_DEF", "TYPE_ASSIG",
+        "VAL_ASSIG", "VAL_SET_ASSIG", "TYPE_DEF", "TYPE_TAG", "BIT_STRING_TYPE", "BIT_STRING_ITEM",
+        "ENUMERATED_LST_ITEM", "ENUMERATED_TYPE", "INTEGER_TYPE", "INTEGER_LST_ITEM", "CHOICE_TYPE", "CHOICE_EXT_BODY",
+        "CHOICE_ITEM", "CHOICE_EXT_ITEM", "SEQUENCE_TYPE", "SET_TYPE", "SEQUENCE_BODY", "SEQUENCE_EXT_BODY",
+        "SEQUENCE_ITEM", "SEQUENCE_EXT_GROUP", "SEQUENCE_OF_TYPE", "SET_OF_TYPE", "STRING_TYPE", "REFERENCED_TYPE",
+        "OBJ_LST_ITEM1", "OBJ_LST_ITEM2", "DEFINED_VALUE", "CONSTRAINT", "EXCEPTION_SPEC", "UNION_ELEMENT2",
+        "UNION_SET_ALL_EXCEPT", "INTERSECTION_ELEMENT", "VALUE_RANGE_EXPR", "SUBTYPE_EXPR", "SIZE_EXPR", "PERMITTED_ALPHABET_EXPR",
+        "INNER_TYPE_EXPR", "NAME_CONSTRAINT_EXPR", "PATTERN_EXPR", "MIN_VAL_INCLUDED", "MAX_VAL_INCLUDED", "MAX_VAL_PRESENT",
+        "CHAR_SEQUENCE_VALUE", "EXPORTS_ALL", "IMPORTS_FROM_MODULE", "ASN1_FILE", "OCTECT_STING", "SIMPLIFIED_SIZE_CONSTRAINT",
+        "OBJECT_TYPE", "NUMBER_LST_ITEM", "DEFAULT_VALUE", "VALUE_REFERENCE", "COMPONENTS_OF", "NAMED_VALUE",
+        "NAMED_VALUE_LIST", "VALUE_LIST", "CHOICE_VALUE", "OBJECT_ID_VALUE", "UNION_SET", "INTERSECTION_SET",
+        "NUMERIC_VALUE2", "SELECTION_TYPE", "WITH_COMPONENT_CONSTR", "WITH_COMPONENTS_CONSTR", "EXCEPTION_SPEC_CONST_INT", "EXCEPTION_SPEC_VAL_REF",
+        "EXCEPTION_SPEC_TYPE_VALUE", "EMPTY_LIST", "ALL_EXCEPT", "SINGLE_VALUE_CONSTRAINT", "INNER_CONSTRAINT", "PARAM_LIST",
+        "TYPE_PARAM", "VALUE_PARAM", "ACTUAL_PARAM_LIST", "ACTUAL_TYPE_PARAM", "ACTUAL_VALUE_PARAM", "PREFERENCED_TYPE",
+        "L_BRACKET", "R_BRACKET", "L_PAREN", "INT", "R_PAREN", "DEFINITIONS",
+        "EXPLICIT", "TAGS", "IMPLICIT", "AUTOMATIC", "EXTENSIBILITY", "IMPLIED",
+        "ASSIG_OP", "BEGIN", "END", "EXPORTS", "ALL", "COMMA",
+        "IMPORTS", "FROM", "UID", "LID", "UNIVERSAL", "APPLICATION",
+        "PRIVATE", "LESS_THAN", "SIZE", "NULL", "BIT", "STRING",
+        "BOOLEAN", "ENUMERATED", "EXT_MARK", "INTEGER", "REAL", "CHOICE",
+        "SEQUENCE", "SET", "OPTIONAL", "DEFAULT", "COMPONENTS", "OF",
+        "OCTET", "NumericString", "PrintableString", "VisibleString", "IA5String", "TeletexString",
+        "VideotexString", "GraphicString", "GeneralString", "UniversalString", "BMPString", "UTF8String",
+        "GeneralizedTime", "UTCTime", "BitStringLiteral", "OctectStringLiteral", "TRUE", "FALSE",
+        "StringLiteral", "PLUS_INFINITY", "MINUS_INFINITY", "FloatingPointLiteral", "MANTISSA", "BASE",
+        "EXPONENT", "UnionMark", "EXCEPT", "IntersectionMark", "DOUBLE_DOT", "MIN",
+        "MAX", "INCLUDES", "WITH", "COMPONENT", "PRESENT", "ABSENT",
+        "PATTERN", "OBJECT", "IDENTIFIER", "RELATIVE_OID", "STR", "DIGITS",
+        "DOT", "Exponent", "WS", "COMMENT", "COMMENT2", "';'",
+        "':'", "'['", "']'", "'[['", "']]'", "'!'"
+    };
+
     protected DFA40 dfa40;
 
     private const string DFA40_eotS =
@@ -506,10 +540,10 @@ namespace Antlr.Asn1 {
                 object root_1 = (object)adaptor.GetNilNode();
                 root_1 = (object)adaptor.BecomeRoot((object)adaptor.Create(ASN1_FILE, "ASN1_FILE"), root_1);
 
-                if ( !(stream_moduleDefinition.HasNext()) ) {
+                if ( !(stream_moduleDefinition.HasNext) ) {
                     throw new RewriteEarlyExitException();
                 }
-                while ( stream_moduleDefinition.HasNext() )
+                while ( stream_moduleDefinition.HasNext )
                 {
                     adaptor.AddChild(root_1, stream_moduleDefinition.NextTree());
 
@@ -751,5 +785,35 @@ namespace Antlr.Asn1 {
         return retval;
     }
     // $ANTLR end "definitiveObjIdComponent"
+
+    public partial class moduleDefinitions_return : ParserRuleReturnScope
+    {
+        private object tree;
+        override public object Tree
+        {
+            get { return tree; }
+            set { tree = (object) value; }
+        }
+    };
+
+    public partial class definitiveIdentifier_return : ParserRuleReturnScope
+    {
+        private object tree;
+        override public object Tree
+        {
+            get { return tree; }
+            set { tree = (object) value; }
+        }
+    };
+
+    public partial class definitiveObjIdComponent_return : ParserRuleReturnScope
+    {
+        private object tree;
+        override public object Tree
+        {
+            get { return tree; }
+            set { tree = (object) value; }
+        }
+    };
   }
 }

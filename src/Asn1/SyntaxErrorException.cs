@@ -1,0 +1,7 @@
+namespace Antlr.Asn1 {
+    // Thrown by asn1Parser.EmitErrorMessage: the first syntax error ends the parse.
+    public class SyntaxErrorException : System.Exception {
+        public SyntaxErrorException(string message) : base(message) {
+        }
+    }
+}

@@ -1,0 +1,7 @@
+using Antlr.Asn1;
+using Antlr.Runtime;
+using Xunit;
+
+public class Asn1ParserTests
+{
+}

@@ -400,13 +400,13 @@ namespace Antlr.Asn1 {
         "\u0013\uFFFF";
 
     private const string DFA40_minS =
-        "";
+        "\u0001h\u0007\uFFFF\u0002T\u0009\uFFFF";
 
     private const string DFA40_maxS =
-        "";
+        "\u0001\u00A5\u0007\uFFFF\u0002}\u0009\uFFFF";
 
     private const string DFA40_acceptS =
-        "";
+        "\u0001\uFFFF\u0001\u0001\u0001\u0002\u0001\u0003\u0001\u0004\u0001\u0005\u0001\u0006\u0001\u0007\u0002\uFFFF\u0001\u000C\u0001\u000D\u0001\u000E\u0001\u000F\u0001\u0010\u0001\u0008\u0001\u0009\u0001\u000A\u0001\u000B";
 
     private const string DFA40_specialS =
         "\u0013\uFFFF}>";
@@ -420,13 +420,13 @@ namespace Antlr.Asn1 {
         "\u001A\uFFFF";
 
     private const string DFA90_minS =
-        "";
+        "\u0001T\u0008\uFFFF\u0001U\u0002\uFFFF\u0001T\u0004\uFFFF\u0001T\u0001\uFFFF\u0001U\u0002\uFFFF\u0002U\u0002\uFFFF";
 
     private const string DFA90_maxS =
-        "";
+        "\u0001\u0093\u0008\uFFFF\u0001\u00B3\u0002\uFFFF\u0001\u0094\u0004\uFFFF\u0001\u00AE\u0001\uFFFF\u0001i\u0002\uFFFF\u0001\u00AE\u0001i\u0002\uFFFF";
 
     private const string DFA90_acceptS =
-        "";
+        "\u0001\uFFFF\u0001\u0001\u0001\u0002\u0001\u0003\u0001\u0004\u0001\u0005\u0001\u0006\u0001\u0007\u0001\u0008\u0001\uFFFF\u0001\u000A\u0001\u000B\u0001\uFFFF\u0001\u0009\u0001\u000E\u0001\u000C\u0001\u000D\u0001\uFFFF\u0001\u0010\u0001\uFFFF\u0001\u0011\u0001\u000F\u0002\uFFFF\u0001\u0010\u0001\u000F";
 
     private const string DFA90_specialS =
         "\u001A\uFFFF}>";

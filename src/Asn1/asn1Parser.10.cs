@@ -234,12 +234,12 @@ public partial class asn1Parser : Parser {
 	    RewriteRuleTokenStream stream_INT = new RewriteRuleTokenStream(adaptor,"token INT");
 	    try 
     	{
-	        // INT '.' -> INT
+	        // INT ':' -> INT
 	        {
 	        	INT6=(IToken)Match(input,INT,FOLLOW_INT_in_versionNumber4215);  
 	        	stream_INT.Add(INT6);
 
-	        	// The dot is required. An INT with no '.' after it fails here and takes the error
+	        	// The colon is required. An INT with no ':' after it fails here and takes the error
 	        	// path below.
 	        	char_literal7=(IToken)Match(input,T__174,FOLLOW_174_in_versionNumber4217); 
 	        	stream_174.Add(char_literal7);
@@ -253,7 +253,7 @@ public partial class asn1Parser : Parser {
 	        	root_0 = (object)adaptor.GetNilNode();
 	        	// -> INT
 	        	{
-	        	    // Only the number goes into the tree and the dot is dropped. For example, "2."
+	        	    // Only the number goes into the tree and the colon is dropped. For example, "2:"
 	        	    // yields a single INT node with text 2, while the token boundaries still span
 	        	    // both tokens.
 	        	    adaptor.AddChild(root_0, stream_INT.NextNode());

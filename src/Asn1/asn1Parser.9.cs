@@ -736,10 +736,7 @@ public partial class asn1Parser : Parser {
     	    	    {
     	    	        {
     	    	        object root_2 = (object)adaptor.GetNilNode();
-    	    	        // MIN_VAL_INCLUDED and MAX_VAL_INCLUDED take their position and text from
-    	    	        // the LESS_THAN token they mark. The same token is also attached again as
-    	    	        // the node's only child.
-    	    	        root_2 = (object)adaptor.BecomeRoot((object)adaptor.Create(MIN_VAL_INCLUDED, minIncl284), root_2);
+    	    	        root_2 = (object)adaptor.BecomeRoot((object)adaptor.Create(MIN_VAL_INCLUDED, "MIN_VAL_INCLUDED"), root_2);
 
     	    	        adaptor.AddChild(root_2, stream_minIncl.NextNode());
 
@@ -753,7 +750,7 @@ public partial class asn1Parser : Parser {
     	    	    {
     	    	        {
     	    	        object root_2 = (object)adaptor.GetNilNode();
-    	    	        root_2 = (object)adaptor.BecomeRoot((object)adaptor.Create(MAX_VAL_INCLUDED, maxIncl288), root_2);
+    	    	        root_2 = (object)adaptor.BecomeRoot((object)adaptor.Create(MAX_VAL_INCLUDED, "MAX_VAL_INCLUDED"), root_2);
 
     	    	        adaptor.AddChild(root_2, stream_maxIncl.NextNode());
 

@@ -2208,7 +2208,7 @@ public partial class asn1Parser : Parser {
 
 				adaptor.AddChild(root_1, stream_choiceItemsList.NextTree());
 				// ( ^( CHOICE_EXT_BODY[$extMark1] ( exceptionSpec )? ( choiceListExtension )? ( $extMark2)? ) )?
-				if (stream_exceptionSpec.HasNext||stream_choiceListExtension.HasNext||stream_extMark2.HasNext)
+				if (stream_EXT_MARK.HasNext||stream_exceptionSpec.HasNext||stream_choiceListExtension.HasNext||stream_extMark2.HasNext)
 				{
 					// ^( CHOICE_EXT_BODY[$extMark1] ( exceptionSpec )? ( choiceListExtension )? ( $extMark2)? )
 					{

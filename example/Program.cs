@@ -9,10 +9,12 @@ using Antlr.Runtime.Tree;
 var input = new ANTLRStringStream(File.ReadAllText(args[0]), args[0]);
 if (Path.GetExtension(args[0]) == ".acn")
 {
-    var parser = new acnParser(new CommonTokenStream(new acnLexer(input)));
+    var lexer = new acnLexer(input);
+    var parser = new acnParser(new CommonTokenStream(lexer));
     Console.WriteLine(((ITree)parser.moduleDefinitions().Tree).ToStringTree());
-    Console.WriteLine("syntax errors: " + parser.NumberOfSyntaxErrors);
-    return parser.NumberOfSyntaxErrors == 0 ? 0 : 1;
+    int errors = lexer.NumberOfSyntaxErrors + parser.NumberOfSyntaxErrors;
+    Console.WriteLine("syntax errors: " + errors);
+    return errors == 0 ? 0 : 1;
 }
 try
 {

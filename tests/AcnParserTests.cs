@@ -65,4 +65,14 @@ Other DEFINITIONS ::= BEGIN END";
         Assert.IsType<CommonErrorNode>(props.GetChild(0));
         Assert.Equal("(size 2)", props.GetChild(1).ToStringTree());
     }
+
+    [Fact]
+    public void LexicalErrorIsCountedAndParseGoesOn()
+    {
+        var lexer = new acnLexer(new ANTLRStringStream("M DEFINITIONS ::= BEGIN T $ [size 8] END"));
+        var p = new acnParser(new CommonTokenStream(lexer));
+        Assert.Equal("(MODULE_DEF M (TYPE_ENCODING T ([ (ENCODING_PROPERTIES (size 8)))))", ((ITree)p.moduleDefinitions().Tree).ToStringTree());
+        Assert.Equal(1, lexer.NumberOfSyntaxErrors);
+        Assert.Equal(0, p.NumberOfSyntaxErrors);
+    }
 }

@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using Antlr.Asn1;
@@ -8,13 +7,6 @@ using Xunit;
 
 public class Asn1LexerTests
 {
-    class RecordingLexer : asn1Lexer
-    {
-        public readonly List<string> Messages = new List<string>();
-        public RecordingLexer(ICharStream input) : base(input) { }
-        public override void EmitErrorMessage(string msg) { Messages.Add(msg); }
-    }
-
     // Default-channel token types of text, ending with EOF.
     static int[] Types(string text)
     {
@@ -63,11 +55,10 @@ public class Asn1LexerTests
     {
         Assert.Equal(new[] { asn1Parser.LID, asn1Parser.INT, asn1Parser.UID, asn1Parser.INT, asn1Parser.EOF },
             Types("a--x-y-- 1 --- rest of line\n/* B -- */ B\n-------------\n2"));
-        var lexer = new RecordingLexer(new ANTLRStringStream("a # b"));
-        var tokens = new CommonTokenStream(lexer);
-        tokens.Fill();
-        Assert.Equal(new[] { "line 1:3 no viable alternative at character '#'" }, lexer.Messages.ToArray());
-        Assert.Equal(new[] { "a", "b" }, tokens.GetTokens().Where(t => t.Channel == TokenChannels.Default && t.Type > 0)
-            .Select(t => t.Text).ToArray());
+        // a character that starts no token ends the parse as a parser error does
+        var parser = new asn1Parser(new CommonTokenStream(new asn1Lexer(
+            new ANTLRStringStream("M DEFINITIONS ::= BEGIN\nT ::= INTEGER $\nEND", "/tmp/bad.asn1"))));
+        var e = Assert.Throws<SyntaxErrorException>(() => parser.moduleDefinitions());
+        Assert.Equal("File bad.asn1, line 2:14 no viable alternative at character '$'", e.Message);
     }
 }

@@ -5,7 +5,8 @@ namespace Antlr.Acn {
 
 // Hand-written lexer for acnParser: the token types are acnParser's; white space and comments go
 // to the hidden channel. Names are letters, digits and single hyphens; a name spelled like a
-// keyword gets the keyword's type.
+// keyword gets the keyword's type. A lexical error is counted in NumberOfSyntaxErrors, and the
+// character is skipped.
 public class acnLexer : Lexer {
 
     private static readonly Dictionary<string, int> keywords = new Dictionary<string, int> {
@@ -27,6 +28,11 @@ public class acnLexer : Lexer {
     }
 
     public acnLexer(ICharStream input, RecognizerSharedState state) : base(input, state) {
+    }
+
+    public override void ReportError(RecognitionException e) {
+        state.syntaxErrors++;
+        base.ReportError(e);
     }
 
     private static bool IsLetter(int c) { return (c >= 'a' && c <= 'z') || (c >= 'A' && c <= 'Z'); }

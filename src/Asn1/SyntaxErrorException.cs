@@ -1,5 +1,5 @@
 namespace Antlr.Asn1 {
-    // Thrown by asn1Parser.EmitErrorMessage: the first syntax error ends the parse.
+    // Thrown by asn1Parser.EmitErrorMessage and asn1Lexer.EmitErrorMessage: the first syntax error ends the parse.
     public class SyntaxErrorException : System.Exception {
         public SyntaxErrorException(string message) : base(message) {
         }

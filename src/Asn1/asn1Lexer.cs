@@ -4,8 +4,8 @@ using Antlr.Runtime;
 namespace Antlr.Asn1
 {
     // Hand-written lexer producing asn1Parser's token types. WS, COMMENT and COMMENT2 go to the
-    // hidden channel; an unexpected character is reported through the base Lexer (NextToken
-    // catches the NoViableAltException, reports it and skips the character).
+    // hidden channel; a lexical error ends the parse as asn1Parser's errors do: NextToken reports
+    // it, and EmitErrorMessage throws SyntaxErrorException with the parser's "File <name>, line L:C".
     public class asn1Lexer : Lexer
     {
         static readonly Dictionary<string, int> keywords = new Dictionary<string, int>
@@ -42,6 +42,13 @@ namespace Antlr.Asn1
         public asn1Lexer(ICharStream input, RecognizerSharedState state) : base(input, state) { }
 
         public override string GrammarFileName { get { return "asn1.g"; } }
+
+        public override void EmitErrorMessage(string msg) { throw new SyntaxErrorException(msg); }
+
+        public override string GetErrorHeader(RecognitionException e)
+        {
+            return "File " + System.IO.Path.GetFileName(input.SourceName) + ", line " + e.Line + ":" + e.CharPositionInLine;
+        }
 
         static bool IsSpace(int c) { return c == ' ' || c == '\t' || c == '\r' || c == '\n' || c == '\f' || c == '\v'; }
 

@@ -69,7 +69,7 @@ Other DEFINITIONS ::= BEGIN END";
     [Fact]
     public void LexicalErrorIsCountedAndParseGoesOn()
     {
-        var lexer = new acnLexer(new ANTLRStringStream("M DEFINITIONS ::= BEGIN T $ [size 8] END"));
+        var lexer = new acnLexer(new ANTLRStringStream("M DEFINITIONS ::= BEGIN --- a lone dash ends a comment ---\nT $ [size 8] END"));
         var p = new acnParser(new CommonTokenStream(lexer));
         Assert.Equal("(MODULE_DEF M (TYPE_ENCODING T ([ (ENCODING_PROPERTIES (size 8)))))", ((ITree)p.moduleDefinitions().Tree).ToStringTree());
         Assert.Equal(1, lexer.NumberOfSyntaxErrors);

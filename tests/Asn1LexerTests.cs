@@ -53,8 +53,8 @@ public class Asn1LexerTests
     [Fact]
     public void HidesCommentsAndReportsBadCharacters()
     {
-        Assert.Equal(new[] { asn1Parser.LID, asn1Parser.INT, asn1Parser.UID, asn1Parser.INT, asn1Parser.EOF },
-            Types("a--x-y-- 1 --- rest of line\n/* B -- */ B\n-------------\n2"));
+        Assert.Equal(new[] { asn1Parser.LID, asn1Parser.INT, asn1Parser.UID, asn1Parser.INT, asn1Parser.INT, asn1Parser.EOF },
+            Types("a--x-y-- 1 --- rest of line\n/* B -- */ B\n-------------\n2\n------ C ------\n3"));
         // a character that starts no token ends the parse as a parser error does
         var parser = new asn1Parser(new CommonTokenStream(new asn1Lexer(
             new ANTLRStringStream("M DEFINITIONS ::= BEGIN\nT ::= INTEGER $\nEND", "/tmp/bad.asn1"))));

@@ -136,5 +136,10 @@ END
     {
         var e = Assert.Throws<SyntaxErrorException>(() => Parse("M DEFINITIONS ::= BEGIN\nT ::= ENUMERATED { a, 5 }\nEND\n"));
         Assert.Equal("File x.asn1, line 2:22 mismatched input '5' expecting EXT_MARK", e.Message);
+        // the follow sets of the SEQUENCE rules tell a token that is only missing
+        e = Assert.Throws<SyntaxErrorException>(() => Parse("M DEFINITIONS ::= BEGIN\nT ::= SEQUENCE { a INTEGER, }\nEND\n"));
+        Assert.Equal("File x.asn1, line 2:28 missing EXT_MARK at '}'", e.Message);
+        e = Assert.Throws<SyntaxErrorException>(() => Parse("M DEFINITIONS ::= BEGIN\nT ::= SET { a INTEGER, ..., [[ 2 b INTEGER ]] }\nEND\n"));
+        Assert.Equal("File x.asn1, line 2:33 missing ':' at 'b'", e.Message);
     }
 }

@@ -46,13 +46,17 @@ public class acnLexer : Lexer {
             state.type = acnParser.WS;
             state.channel = TokenChannels.Hidden;
         } else if (c == '-' && input.LA(2) == '-') {
-            // An ASN.1 comment ends at the next "--" or at the end of the line.
+            // An ASN.1 comment ends at the next "--" (with a lone dash right after it, so that a line
+            // of dashes is all comment) or at the end of the line.
             Match("--");
             while (input.LA(1) != CharStreamConstants.EndOfFile && input.LA(1) != '\n' && input.LA(1) != '\r'
                    && !(input.LA(1) == '-' && input.LA(2) == '-'))
                 input.Consume();
-            if (input.LA(1) == '-')
+            if (input.LA(1) == '-') {
                 Match("--");
+                if (input.LA(1) == '-' && input.LA(2) != '-')
+                    input.Consume();
+            }
             state.type = acnParser.COMMENT;
             state.channel = TokenChannels.Hidden;
         } else if (IsDigit(c)) {

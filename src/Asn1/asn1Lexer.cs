@@ -71,15 +71,16 @@ namespace Antlr.Asn1
             }
             else if (c == '-' && c2 == '-')
             {
-                // to the end of the line or to the next "--" (with any dashes right after it, so that
-                // a line of dashes is one comment)
+                // to the end of the line or to the next "--" (with a lone dash right after it, so that
+                // a line of dashes is all comment)
                 Consume(2);
                 while ((c = input.LA(1)) != CharStreamConstants.EndOfFile && c != '\n' && c != '\r')
                 {
                     input.Consume();
                     if (c == '-' && input.LA(1) == '-')
                     {
-                        while (input.LA(1) == '-') input.Consume();
+                        input.Consume();
+                        if (input.LA(1) == '-' && input.LA(2) != '-') input.Consume();
                         break;
                     }
                 }

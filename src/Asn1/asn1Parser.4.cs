@@ -13,25 +13,25 @@ public partial class asn1Parser : Parser {
     /// Follow sets passed to Match and PushFollow. Error recovery uses them to resynchronise, so
     /// each one must stay paired with the call site its name gives.
     /// </summary>
-    public static readonly BitSet FOLLOW_COMMA_in_choiceListExtension2193 = new BitSet(new ulong[]{0x0000000000400000UL, 0x0000000000040000UL});
-    public static readonly BitSet FOLLOW_extensionAdditionAlternative_in_choiceListExtension2195 = new BitSet(new ulong[]{0x0000000000000002UL, 0x0000000000020000UL});
-    public static readonly BitSet FOLLOW_COMMA_in_choiceListExtension2198 = new BitSet(new ulong[]{0x0000000000400000UL, 0x0000000000040000UL});
-    public static readonly BitSet FOLLOW_extensionAdditionAlternative_in_choiceListExtension2200 = new BitSet(new ulong[]{0x0000000000000002UL, 0x0000000000020000UL});
-    public static readonly BitSet FOLLOW_177_in_extensionAdditionAlternative2223 = new BitSet(new ulong[]{0x0000000000000080UL});
-    public static readonly BitSet FOLLOW_versionNumber_in_extensionAdditionAlternative2225 = new BitSet(new ulong[]{0x0000000000000000UL, 0x0000000000040000UL});
-    public static readonly BitSet FOLLOW_choiceItemsList_in_extensionAdditionAlternative2228 = new BitSet(new ulong[]{0x0000000000000000UL, 0x0000000000080000UL});
+    public static readonly BitSet FOLLOW_COMMA_in_choiceListExtension2193 = new BitSet(new ulong[]{0x0000000000000000UL, 0x0000020000000000UL, 0x0002000000000000UL});
+    public static readonly BitSet FOLLOW_extensionAdditionAlternative_in_choiceListExtension2195 = new BitSet(new ulong[]{0x0000000000000002UL, 0x0000002000000000UL});
+    public static readonly BitSet FOLLOW_COMMA_in_choiceListExtension2198 = new BitSet(new ulong[]{0x0000000000000000UL, 0x0000020000000000UL, 0x0002000000000000UL});
+    public static readonly BitSet FOLLOW_extensionAdditionAlternative_in_choiceListExtension2200 = new BitSet(new ulong[]{0x0000000000000002UL, 0x0000002000000000UL});
+    public static readonly BitSet FOLLOW_177_in_extensionAdditionAlternative2223 = new BitSet(new ulong[]{0x0000000000000000UL, 0x0000020000800000UL});
+    public static readonly BitSet FOLLOW_versionNumber_in_extensionAdditionAlternative2225 = new BitSet(new ulong[]{0x0000000000000000UL, 0x0000020000000000UL});
+    public static readonly BitSet FOLLOW_choiceItemsList_in_extensionAdditionAlternative2228 = new BitSet(new ulong[]{0x0000000000000000UL, 0x0000000000000000UL, 0x0004000000000000UL});
     public static readonly BitSet FOLLOW_178_in_extensionAdditionAlternative2230 = new BitSet(new ulong[]{0x0000000000000002UL});
     public static readonly BitSet FOLLOW_choiceItem_in_extensionAdditionAlternative2248 = new BitSet(new ulong[]{0x0000000000000002UL});
-    public static readonly BitSet FOLLOW_SEQUENCE_in_sequenceType2262 = new BitSet(new ulong[]{0x0000000000100000UL});
-    public static readonly BitSet FOLLOW_L_BRACKET_in_sequenceType2264 = new BitSet(new ulong[]{0x0000000051012080UL});
-    public static readonly BitSet FOLLOW_sequenceOrSetBody_in_sequenceType2266 = new BitSet(new ulong[]{0x0000000000200000UL});
+    public static readonly BitSet FOLLOW_SEQUENCE_in_sequenceType2262 = new BitSet(new ulong[]{0x0000000000000000UL, 0x0000000000100000UL});
+    public static readonly BitSet FOLLOW_L_BRACKET_in_sequenceType2264 = new BitSet(new ulong[]{0x0000000000000000UL, 0x1010020000200000UL});
+    public static readonly BitSet FOLLOW_sequenceOrSetBody_in_sequenceType2266 = new BitSet(new ulong[]{0x0000000000000000UL, 0x0000000000200000UL});
     public static readonly BitSet FOLLOW_R_BRACKET_in_sequenceType2270 = new BitSet(new ulong[]{0x0000000000000002UL});
-    public static readonly BitSet FOLLOW_SET_in_setType2293 = new BitSet(new ulong[]{0x0000000000100000UL});
-    public static readonly BitSet FOLLOW_L_BRACKET_in_setType2295 = new BitSet(new ulong[]{0x0000000051012080UL});
-    public static readonly BitSet FOLLOW_sequenceOrSetBody_in_setType2297 = new BitSet(new ulong[]{0x0000000000200000UL});
+    public static readonly BitSet FOLLOW_SET_in_setType2293 = new BitSet(new ulong[]{0x0000000000000000UL, 0x0000000000100000UL});
+    public static readonly BitSet FOLLOW_L_BRACKET_in_setType2295 = new BitSet(new ulong[]{0x0000000000000000UL, 0x1010020000200000UL});
+    public static readonly BitSet FOLLOW_sequenceOrSetBody_in_setType2297 = new BitSet(new ulong[]{0x0000000000000000UL, 0x0000000000200000UL});
     public static readonly BitSet FOLLOW_R_BRACKET_in_setType2301 = new BitSet(new ulong[]{0x0000000000000002UL});
-    public static readonly BitSet FOLLOW_componentTypeList_in_sequenceOrSetBody2327 = new BitSet(new ulong[]{0x0000000000000002UL, 0x0000000000010000UL});
-    public static readonly BitSet FOLLOW_COMMA_in_sequenceOrSetBody2331 = new BitSet(new ulong[]{0x0000000051012080UL});
+    public static readonly BitSet FOLLOW_componentTypeList_in_sequenceOrSetBody2327 = new BitSet(new ulong[]{0x0000000000000002UL, 0x0000002000000000UL});
+    public static readonly BitSet FOLLOW_COMMA_in_sequenceOrSetBody2331 = new BitSet(new ulong[]{0x0000000000000000UL, 0x0010000000000000UL});
     public static readonly BitSet FOLLOW_seqOrSetExtBody_in_sequenceOrSetBody2333 = new BitSet(new ulong[]{0x0000000000000002UL});
     public static readonly BitSet FOLLOW_seqOrSetExtBody_in_sequenceOrSetBody2353 = new BitSet(new ulong[]{0x0000000000000002UL});
 

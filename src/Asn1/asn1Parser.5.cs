@@ -16,26 +16,26 @@ public partial class asn1Parser : Parser {
     /// Follow sets used for error recovery. Each one belongs to one Match or PushFollow site, named
     /// by the rule and position in its field name.
     /// </summary>
-    public static readonly BitSet FOLLOW_EXT_MARK_in_seqOrSetExtBody2382  = new BitSet(new ulong[]{0x4000000UL});
-    public static readonly BitSet FOLLOW_exceptionSpec_in_seqOrSetExtBody2384  = new BitSet(new ulong[]{0x20UL});
-    public static readonly BitSet FOLLOW_COMMA_in_seqOrSetExtBody2388  = new BitSet(new ulong[]{0x3820002000UL});
-    public static readonly BitSet FOLLOW_extensionAdditionList_in_seqOrSetExtBody2390  = new BitSet(new ulong[]{0x4020UL});
-    public static readonly BitSet FOLLOW_COMMA_in_seqOrSetExtBody2395  = new BitSet(new ulong[]{0x4000000UL});
-    public static readonly BitSet FOLLOW_EXT_MARK_in_seqOrSetExtBody2399  = new BitSet(new ulong[]{0x30000UL});
-    public static readonly BitSet FOLLOW_COMMA_in_seqOrSetExtBody2404  = new BitSet(new ulong[]{0x2000022000UL});
+    public static readonly BitSet FOLLOW_EXT_MARK_in_seqOrSetExtBody2382  = new BitSet(new ulong[]{0x2UL, 0x2000000000UL, 0x8000000000000UL});
+    public static readonly BitSet FOLLOW_exceptionSpec_in_seqOrSetExtBody2384  = new BitSet(new ulong[]{0x2UL, 0x2000000000UL});
+    public static readonly BitSet FOLLOW_COMMA_in_seqOrSetExtBody2388  = new BitSet(new ulong[]{0x0UL, 0x1000020000000000UL, 0x2000000000000UL});
+    public static readonly BitSet FOLLOW_extensionAdditionList_in_seqOrSetExtBody2390  = new BitSet(new ulong[]{0x2UL, 0x2000000000UL});
+    public static readonly BitSet FOLLOW_COMMA_in_seqOrSetExtBody2395  = new BitSet(new ulong[]{0x0UL, 0x10000000000000UL});
+    public static readonly BitSet FOLLOW_EXT_MARK_in_seqOrSetExtBody2399  = new BitSet(new ulong[]{0x2UL, 0x2000000000UL});
+    public static readonly BitSet FOLLOW_COMMA_in_seqOrSetExtBody2404  = new BitSet(new ulong[]{0x0UL, 0x1000020000000000UL});
     public static readonly BitSet FOLLOW_componentTypeList_in_seqOrSetExtBody2406  = new BitSet(new ulong[]{0x2UL});
-    public static readonly BitSet FOLLOW_extensionAddition_in_extensionAdditionList2446  = new BitSet(new ulong[]{0x22UL});
-    public static readonly BitSet FOLLOW_COMMA_in_extensionAdditionList2449  = new BitSet(new ulong[]{0x3820000000UL});
-    public static readonly BitSet FOLLOW_extensionAddition_in_extensionAdditionList2451  = new BitSet(new ulong[]{0x22UL});
+    public static readonly BitSet FOLLOW_extensionAddition_in_extensionAdditionList2446  = new BitSet(new ulong[]{0x2UL, 0x2000000000UL});
+    public static readonly BitSet FOLLOW_COMMA_in_extensionAdditionList2449  = new BitSet(new ulong[]{0x0UL, 0x1000020000000000UL, 0x2000000000000UL});
+    public static readonly BitSet FOLLOW_extensionAddition_in_extensionAdditionList2451  = new BitSet(new ulong[]{0x2UL, 0x2000000000UL});
     public static readonly BitSet FOLLOW_componentType_in_extensionAddition2471  = new BitSet(new ulong[]{0x2UL});
     public static readonly BitSet FOLLOW_extensionAdditionGroup_in_extensionAddition2482  = new BitSet(new ulong[]{0x2UL});
-    public static readonly BitSet FOLLOW_177_in_extensionAdditionGroup2494  = new BitSet(new ulong[]{0x2000022040UL});
-    public static readonly BitSet FOLLOW_versionNumber_in_extensionAdditionGroup2496  = new BitSet(new ulong[]{0x2000022000UL});
-    public static readonly BitSet FOLLOW_componentTypeList_in_extensionAdditionGroup2499  = new BitSet(new ulong[]{0x40000UL});
+    public static readonly BitSet FOLLOW_177_in_extensionAdditionGroup2494  = new BitSet(new ulong[]{0x0UL, 0x1000020000800000UL});
+    public static readonly BitSet FOLLOW_versionNumber_in_extensionAdditionGroup2496  = new BitSet(new ulong[]{0x0UL, 0x1000020000000000UL});
+    public static readonly BitSet FOLLOW_componentTypeList_in_extensionAdditionGroup2499  = new BitSet(new ulong[]{0x0UL, 0x0UL, 0x4000000000000UL});
     public static readonly BitSet FOLLOW_178_in_extensionAdditionGroup2501  = new BitSet(new ulong[]{0x2UL});
-    public static readonly BitSet FOLLOW_componentType_in_componentTypeList2525  = new BitSet(new ulong[]{0x22UL});
-    public static readonly BitSet FOLLOW_COMMA_in_componentTypeList2529  = new BitSet(new ulong[]{0x3820000000UL});
-    public static readonly BitSet FOLLOW_componentType_in_componentTypeList2531  = new BitSet(new ulong[]{0x22UL});
+    public static readonly BitSet FOLLOW_componentType_in_componentTypeList2525  = new BitSet(new ulong[]{0x2UL, 0x2000000000UL});
+    public static readonly BitSet FOLLOW_COMMA_in_componentTypeList2529  = new BitSet(new ulong[]{0x0UL, 0x1000020000000000UL});
+    public static readonly BitSet FOLLOW_componentType_in_componentTypeList2531  = new BitSet(new ulong[]{0x2UL, 0x2000000000UL});
 
 
 

@@ -305,18 +305,18 @@ namespace  Antlr.Acn
 				        break;
 					case SIZE:
 					case ENDIANNES:
-					case 29:
-					case 30:
-					case 31:
+					case BIG:
+					case LITTLE:
+					case ENCODING:
 					case POS_INT:
 					case TWOSCOMPLEMENT:
 					case LID:
 					case DETERMINANT:
 					case PRESENT_WHEN:
-					case 50:
+					case PATTERN:
 					case FALSE_VALUE:
 					case TRUE_VALUE:
-					case 46:
+					case ENCODE_VALUES:
 					case ALIGNTONEXT:
 					case BYTE:
 					case WORD:

@@ -121,8 +121,8 @@ public partial class acnParser : Parser {
 	// $ANTLR start "singleParam"
 	public acnParser.singleParam_return singleParam()
 	{   
-		// Parses a type, then token 83, then an asn1LID, and returns ^(PARAM type asn1LID). Token
-		// 83 is matched but left out of the tree.
+		// Parses a type, then ':', then an asn1LID, and returns ^(PARAM type asn1LID). The ':' is
+		// matched but left out of the tree.
 		acnParser.singleParam_return retval = new acnParser.singleParam_return();
 		retval.Start = input.LT(1);
 		object root_0 = null;
@@ -171,7 +171,7 @@ public partial class acnParser : Parser {
    			    object root_1 = (object)adaptor.GetNilNode();
    			    // The root gets node type 8 with the text "PARAM". Children are added in source
    			    // order: type first, then the identifier.
-   			    root_1 = (object)adaptor.BecomeRoot((object)adaptor.Create(8, "PARAM"), root_1);
+   			    root_1 = (object)adaptor.BecomeRoot((object)adaptor.Create(PARAM, "PARAM"), root_1);
 
    			    adaptor.AddChild(root_1, stream_asn1Type.NextTree());
    			    adaptor.AddChild(root_1, stream_asn1LID.NextTree());
@@ -385,7 +385,7 @@ public partial class acnParser : Parser {
 	// $ANTLR start "encodingSpec"
 	public acnParser.encodingSpec_return encodingSpec()
 	{   
-	    // Parses token 84, an optional property list, token 85, then an optional children block
+	    // Parses '[', an optional property list, ']', then an optional children block
 	    // that begins with L_BRACKET.
 	    acnParser.encodingSpec_return retval = new acnParser.encodingSpec_return();
 		retval.Start = input.LT(1);
@@ -414,14 +414,14 @@ public partial class acnParser : Parser {
    			int LA3_0 = input.LA(1);
 
    			// The property list is entered only when the next token can start a property.
-   			// Otherwise it is skipped and token 85 must follow directly, so an empty property
+   			// Otherwise it is skipped and ']' must follow directly, so an empty property
    			// block is accepted.
    			switch (LA3_0)
    			{
-   			case 24:
-   			case 28:
-   			case 31:
-   			case 38:
+   			case UID:
+   			case ENDIANNES:
+   			case ENCODING:
+   			case SIZE:
    			    alt3 = 1;
    			    break;
    			default:
@@ -688,71 +688,71 @@ public partial class acnParser : Parser {
     	{
    		int alt6 = 13;
    		// A single token decides which kind of property follows. Each token type maps to exactly
-   		// one alternative, and types 40 and 24 both lead to enumSetValue.
+   		// one alternative, and INT and UID both lead to enumSetValue.
    		switch ( input.LA(1) ) 
    		{
-   		case 31:
+   		case ENCODING:
    			{
    			alt6 = 1;
    			}
    			break;
-   		case 38:
+   		case SIZE:
    			{
    			alt6 = 2;
    			}
    			break;
-   		case 42:
+   		case ALIGNTONEXT:
    			{
    			alt6 = 3;
    			}
    			break;
-   		case 46:
+   		case ENCODE_VALUES:
    			{
    			alt6 = 4;
    			}
    			break;
-   		case 51:
+   		case PRESENT_WHEN:
    			{
    			alt6 = 5;
    			}
    			break;
-   		case 47:
+   		case TRUE_VALUE:
    			{
    			alt6 = 6;
    			}
    			break;
-   		case 49:
+   		case FALSE_VALUE:
    			{
    			alt6 = 7;
    			}
    			break;
-   		case 50:
+   		case PATTERN:
    			{
    			alt6 = 8;
    			}
    			break;
-   		case 56:
+   		case DETERMINANT:
    			{
    			alt6 = 9;
    			}
    			break;
-   		case 28:
+   		case ENDIANNES:
    			{
    			alt6 = 10;
    			}
    			break;
-   		case 40:
-   		case 24:
+   		case INT:
+   		case UID:
    			{
    			alt6 = 11;
    			}
    			break;
-   		case 52:
+   		case TERMINATION_PATTERN:
    			{
    			alt6 = 12;
    			}
    			break;
-   		case 41:
+   		case MAPPING_FUNCTION:
    			{
    			alt6 = 13;
    			}

@@ -596,7 +596,7 @@ public partial class asn1Parser : Parser {
 				{
 					alt22 = 1;
 				}
-				else if ((LA22_2==L_BRACKET||LA22_2==L_PAREN||LA22_2==DOT||LA22_2==174))
+				else if ((LA22_2==L_BRACKET||LA22_2==L_PAREN||LA22_2==DOT||LA22_2==T__174))
 				{
 					alt22 = 2;
 				}
@@ -607,7 +607,7 @@ public partial class asn1Parser : Parser {
 					throw nvae;
 				}
 			}
-			else if ((LA22_1==LID||(LA22_1>=NULL && LA22_1<=BIT)||(LA22_1>=BOOLEAN && LA22_1<=ENUMERATED)||(LA22_1>=INTEGER && LA22_1<=SET)||(LA22_1>=OCTET && LA22_1<=UTCTime)||LA22_1==OBJECT||LA22_1==RELATIVE_OID||LA22_1==175))
+			else if ((LA22_1==LID||(LA22_1>=NULL && LA22_1<=BIT)||(LA22_1>=BOOLEAN && LA22_1<=ENUMERATED)||(LA22_1>=INTEGER && LA22_1<=SET)||(LA22_1>=OCTET && LA22_1<=UTCTime)||LA22_1==OBJECT||LA22_1==RELATIVE_OID||LA22_1==T__175))
 			{
 				alt22 = 2;
 			}
@@ -664,7 +664,7 @@ public partial class asn1Parser : Parser {
 				state.followingStackPointer--;
 
 				stream_type.Add(type58.Tree);
-				char_literal59=(IToken)Match(input,174,FOLLOW_174_in_param343);  
+				char_literal59=(IToken)Match(input,T__174,FOLLOW_174_in_param343);  
 				stream_174.Add(char_literal59);
 
 				PushFollow(FOLLOW_valuereference_in_param345);
@@ -793,7 +793,7 @@ public partial class asn1Parser : Parser {
 			int alt23=2;
 			int LA23_1 = input.LA(1);
 
-			if ((LA23_1==175))
+			if ((LA23_1==T__175))
 			{
 				alt23 = 1;
 			}
@@ -1354,7 +1354,7 @@ public partial class asn1Parser : Parser {
 			// ( '[' ( UNIVERSAL | APPLICATION | PRIVATE )? INT ']' ( IMPLICIT | EXPLICIT )? -> ^( TYPE_TAG ( UNIVERSAL )? ( APPLICATION )? ( PRIVATE )? INT ( IMPLICIT )? ( EXPLICIT )? ) )
 			// '[' ( UNIVERSAL | APPLICATION | PRIVATE )? INT ']' ( IMPLICIT | EXPLICIT )?
 			{
-			char_literal86=(IToken)Match(input,175,FOLLOW_175_in_tag553);  
+			char_literal86=(IToken)Match(input,T__175,FOLLOW_175_in_tag553);  
 			stream_175.Add(char_literal86);
 
 			// ( UNIVERSAL | APPLICATION | PRIVATE )?
@@ -1413,7 +1413,7 @@ public partial class asn1Parser : Parser {
 			INT90=(IToken)Match(input,INT,FOLLOW_INT_in_tag570);  
 			stream_INT.Add(INT90);
 
-			char_literal91=(IToken)Match(input,176,FOLLOW_176_in_tag572);  
+			char_literal91=(IToken)Match(input,T__176,FOLLOW_176_in_tag572);  
 			stream_176.Add(char_literal91);
 
 			// ( IMPLICIT | EXPLICIT )?
@@ -2105,7 +2105,7 @@ public partial class asn1Parser : Parser {
 				int alt40=2;
 				int LA40_1 = input.LA(1);
 
-				if ((LA40_1==179))
+				if ((LA40_1==T__179))
 				{
 					alt40 = 1;
 				}
@@ -2133,7 +2133,7 @@ public partial class asn1Parser : Parser {
 				{
 					int LA41_2 = input.LA(2);
 
-					if ((LA41_2==LID||LA41_2==177))
+					if ((LA41_2==LID||LA41_2==T__177))
 					{
 						alt41 = 1;
 					}
@@ -2538,7 +2538,7 @@ public partial class asn1Parser : Parser {
 			// ( '!' ( INT -> ^( EXCEPTION_SPEC_CONST_INT INT ) | valuereference -> ^( EXCEPTION_SPEC_VAL_REF valuereference ) | type ':' value -> ^( EXCEPTION_SPEC_TYPE_VALUE type value ) ) )
 			// '!' ( INT -> ^( EXCEPTION_SPEC_CONST_INT INT ) | valuereference -> ^( EXCEPTION_SPEC_VAL_REF valuereference ) | type ':' value -> ^( EXCEPTION_SPEC_TYPE_VALUE type value ) )
 			{
-			char_literal237=(IToken)Match(input,179,FOLLOW_179_in_exceptionSpec1357);  
+			char_literal237=(IToken)Match(input,T__179,FOLLOW_179_in_exceptionSpec1357);  
 			stream_179.Add(char_literal237);
 
 			// ( INT -> ^( EXCEPTION_SPEC_CONST_INT INT ) | valuereference -> ^( EXCEPTION_SPEC_VAL_REF valuereference ) | type ':' value -> ^( EXCEPTION_SPEC_TYPE_VALUE type value ) )
@@ -2596,7 +2596,7 @@ public partial class asn1Parser : Parser {
 			case UTCTime:
 			case OBJECT:
 			case RELATIVE_OID:
-			case 175:
+			case T__175:
 				{
 				alt72 = 3;
 				}
@@ -2691,7 +2691,7 @@ public partial class asn1Parser : Parser {
 				state.followingStackPointer--;
 
 				stream_type.Add(type240.Tree);
-				char_literal241=(IToken)Match(input,174,FOLLOW_174_in_exceptionSpec1387);  
+				char_literal241=(IToken)Match(input,T__174,FOLLOW_174_in_exceptionSpec1387);  
 				stream_174.Add(char_literal241);
 
 				PushFollow(FOLLOW_value_in_exceptionSpec1389);

@@ -80,14 +80,14 @@ public partial class asn1Parser : Parser {
     	    			int LA47_0 = input.LA(1);
     	    			
     	    			// A COMMA alone does not continue the loop. The token after it must be LID
-    	    			// or token 177 ('[['), the only tokens that can start an
+    	    			// or '[[', the only tokens that can start an
     	    			// extensionAdditionAlternative. Any other comma is left unconsumed for the
     	    			// caller.
     	    			if ((LA47_0 == COMMA))
     	    			{
     	    				int LA47_1 = input.LA(2);
     	    				
-    	    				if ((LA47_1 == LID || LA47_1 == 177))
+    	    				if ((LA47_1 == LID || LA47_1 == T__177))
     	    				{
     	    					alt47 = 1;
     	    				}
@@ -194,10 +194,10 @@ public partial class asn1Parser : Parser {
     	    	int alt49 = 2;
     	    	int LA49_0 = input.LA(1);
     	    	
-    	    	// One token decides the form. Token 177 ('[[') selects the bracketed group, and
+    	    	// One token decides the form. '[[' selects the bracketed group, and
     	    	// LID selects a single choiceItem. Anything else throws NoViableAltException,
     	    	// which the catch below turns into an error node.
-    	    	if ((LA49_0 == 177))
+    	    	if ((LA49_0 == T__177))
     	    	{
     	    	    alt49 = 1;
     	    	}
@@ -217,7 +217,7 @@ public partial class asn1Parser : Parser {
     	    	    case 1 :
     	    	        // src/asn1.g:204:5: '[[' ( versionNumber )? choiceItemsList ']]'
     	    	        {
-    	    	        	string_literal96=(IToken)Match(input,177,FOLLOW_177_in_extensionAdditionAlternative2223);  
+    	    	        	string_literal96=(IToken)Match(input,T__177,FOLLOW_177_in_extensionAdditionAlternative2223);  
     	    	        	stream_177.Add(string_literal96);
 
     	    	        	// src/asn1.g:204:22: ( versionNumber )?
@@ -252,7 +252,7 @@ public partial class asn1Parser : Parser {
     	    	        	state.followingStackPointer--;
 
     	    	        	stream_choiceItemsList.Add(choiceItemsList98.Tree);
-    	    	        	string_literal101=(IToken)Match(input,178,FOLLOW_178_in_extensionAdditionAlternative2230);  
+    	    	        	string_literal101=(IToken)Match(input,T__178,FOLLOW_178_in_extensionAdditionAlternative2230);  
     	    	        	stream_178.Add(string_literal101);
 
 
@@ -270,7 +270,7 @@ public partial class asn1Parser : Parser {
     	    	        	    object root_1 = (object)adaptor.GetNilNode();
     	    	        	    // The CHOICE_EXT_ITEM root is created from the '[[' token, so it
     	    	        	    // takes that token's text and position. The '[[' is not added as a
-    	    	        	    // separate child, and the closing ']]' (token 178) is matched but
+    	    	        	    // separate child, and the closing ']]' is matched but
     	    	        	    // never placed in the tree. The resulting shape is
     	    	        	    // CHOICE_EXT_ITEM(versionNumber?, choiceItemsList).
     	    	        	    root_1 = (object)adaptor.BecomeRoot((object)adaptor.Create(CHOICE_EXT_ITEM, string_literal96), root_1);

@@ -68,7 +68,7 @@ public partial class asn1Parser : Parser {
     	        // Any other token cannot begin a member. The exception is caught below and turned
     	        // into an error node.
     	        NoViableAltException nvae_d19s0 =
-    	            new NoViableAltException("", INNER_CONSTRAINT, 0, input);
+    	            new NoViableAltException("", 76, 0, input);
     	    
     	        throw nvae_d19s0;
     	    }
@@ -363,7 +363,7 @@ public partial class asn1Parser : Parser {
             	    // This set lists the tokens that may start a type. If type() gains a new
             	    // starting token, this test must include it, or a name in front of such a type
             	    // will not be recognised.
-            	    if ( ((LA21_1 >= UID && LA21_1 <= LID) || (LA21_1 >= NULL && LA21_1 <= BIT) || (LA21_1 >= BOOLEAN && LA21_1 <= ENUMERATED) || (LA21_1 >= INTEGER && LA21_1 <= SET) || (LA21_1 >= OCTET && LA21_1 <= UTCTime) || LA21_1 == 163 || LA21_1 == 165 || LA21_1 == T__175) )
+            	    if ( ((LA21_1 >= UID && LA21_1 <= LID) || (LA21_1 >= NULL && LA21_1 <= BIT) || (LA21_1 >= BOOLEAN && LA21_1 <= ENUMERATED) || (LA21_1 >= INTEGER && LA21_1 <= SET) || (LA21_1 >= OCTET && LA21_1 <= UTCTime) || LA21_1 == OBJECT || LA21_1 == RELATIVE_OID || LA21_1 == T__175) )
             	    {
             	        alt21 = 1;
             	    }
@@ -554,7 +554,7 @@ public partial class asn1Parser : Parser {
             	    // in step.
             	    int LA23_1 = input.LA(2);
             	    
-            	    if ( ((LA23_1 >= UID && LA23_1 <= LID) || (LA23_1 >= NULL && LA23_1 <= BIT) || (LA23_1 >= BOOLEAN && LA23_1 <= ENUMERATED) || (LA23_1 >= INTEGER && LA23_1 <= SET) || (LA23_1 >= OCTET && LA23_1 <= UTCTime) || LA23_1 == 163 || LA23_1 == 165 || LA23_1 == T__175) )
+            	    if ( ((LA23_1 >= UID && LA23_1 <= LID) || (LA23_1 >= NULL && LA23_1 <= BIT) || (LA23_1 >= BOOLEAN && LA23_1 <= ENUMERATED) || (LA23_1 >= INTEGER && LA23_1 <= SET) || (LA23_1 >= OCTET && LA23_1 <= UTCTime) || LA23_1 == OBJECT || LA23_1 == RELATIVE_OID || LA23_1 == T__175) )
             	    {
             	        alt23 = 1;
             	    }

@@ -55,7 +55,7 @@ public partial class asn1Parser : Parser {
     	        // passed where the decision number is expected, so the message's decision field is
     	        // not meaningful.
     	        NoViableAltException nvae_d48s0 =
-    	            new NoViableAltException("", ALL, 0, input);
+    	            new NoViableAltException("", 100, 0, input);
     	
     	        throw nvae_d48s0;
     	    }
@@ -387,12 +387,12 @@ public partial class asn1Parser : Parser {
     	    switch ( input.LA(1) ) 
     	    {
     	    case BitStringLiteral:
-    	    case 141:
-    	    case 142:
-    	    case 143:
-    	    case 144:
-    	    case 145:
-    	    case 146:
+    	    case OctectStringLiteral:
+    	    case TRUE:
+    	    case FALSE:
+    	    case StringLiteral:
+    	    case PLUS_INFINITY:
+    	    case MINUS_INFINITY:
     	    case FloatingPointLiteral:
     	    case MIN:
     	    case LID:
@@ -404,7 +404,7 @@ public partial class asn1Parser : Parser {
     	        }
     	        break;
     	    case INCLUDES:
-    	    case 104:
+    	    case UID:
     	        {
     	        alt51 = 2;
     	        }
@@ -438,7 +438,7 @@ public partial class asn1Parser : Parser {
     	        // FROM is passed where the decision number is expected, as in the ALL case above.
     	        // This has no effect on which alternative is chosen.
     	        NoViableAltException nvae_d51s0 =
-    	            new NoViableAltException("", FROM, 0, input);
+    	            new NoViableAltException("", 103, 0, input);
     	
     	        throw nvae_d51s0;
     	    }
@@ -817,7 +817,7 @@ public partial class asn1Parser : Parser {
     	        // APPLICATION is passed where the decision number is expected. Only the exception
     	        // type and the input position matter for recovery.
     	        NoViableAltException nvae_d55s0 =
-    	            new NoViableAltException("", APPLICATION, 0, input);
+    	            new NoViableAltException("", 107, 0, input);
     	
     	        throw nvae_d55s0;
     	    }
@@ -899,7 +899,7 @@ public partial class asn1Parser : Parser {
     	    {
     	        // PRIVATE is passed where the decision number is expected, as in lowerEndValue.
     	        NoViableAltException nvae_d56s0 =
-    	            new NoViableAltException("", PRIVATE, 0, input);
+    	            new NoViableAltException("", 108, 0, input);
     	
     	        throw nvae_d56s0;
     	    }

@@ -102,7 +102,7 @@ public partial class asn1Parser : Parser {
 			int alt75=2;
 			int LA75_1 = input.LA(1);
 
-			if ((LA75_1==179))
+			if ((LA75_1==T__179))
 			{
 				alt75 = 1;
 			}

@@ -336,7 +336,7 @@ namespace  Antlr.Asn1
             		    // The module root is created from the DEFINITIONS token, so it carries
             		    // that token's text and source position rather than those of the module
             		    // name.
-            		    root_1 = (object)adaptor.BecomeRoot((object)adaptor.Create(4, DEFINITIONS3), root_1);
+            		    root_1 = (object)adaptor.BecomeRoot((object)adaptor.Create(MODULE_DEF, DEFINITIONS3), root_1);
 
             		    // The module reference is always the first child. The definitive
             		    // identifier and the DEFINITIONS, TAGS, IMPLIED, ASSIG_OP, BEGIN and END
@@ -497,14 +497,14 @@ namespace  Antlr.Asn1
             	{
             	    // Both alternatives start with EXPORTS, so the second token decides. ALL picks
             	    // the first alternative. A token type from UID through LID, or the terminator
-            	    // 173, picks the list form, which also accepts an empty list.
+            	    // ';', picks the list form, which also accepts an empty list.
             	    int LA39_1 = input.LA(2);
 
             	    if ( (LA39_1 == ALL) )
             	    {
             	        alt39 = 1;
             	    }
-            	    else if ( ((LA39_1 >= UID && LA39_1 <= LID) || LA39_1 == 173) )
+            	    else if ( ((LA39_1 >= UID && LA39_1 <= LID) || LA39_1 == T__173) )
             	    {
             	        alt39 = 2;
             	    }
@@ -514,7 +514,7 @@ namespace  Antlr.Asn1
             	        // by this method's own handler below, which reports it, resynchronises and
             	        // returns an error node.
             	        NoViableAltException nvae_d39s1 =
-            	            new NoViableAltException("", INTEGER_LST_ITEM, 1, input);
+            	            new NoViableAltException("", 15, 1, input);
 
             	        throw nvae_d39s1;
             	    }
@@ -524,7 +524,7 @@ namespace  Antlr.Asn1
             	    // Reached only when this rule is entered without EXPORTS as the next token;
             	    // moduleDefinition tests for EXPORTS before calling it.
             	    NoViableAltException nvae_d39s0 =
-            	        new NoViableAltException("", INTEGER_LST_ITEM, 0, input);
+            	        new NoViableAltException("", 15, 0, input);
 
             	    throw nvae_d39s0;
             	}
@@ -539,7 +539,7 @@ namespace  Antlr.Asn1
             	        	ALL20 = (IToken)Match(input,ALL,FOLLOW_ALL_in_exports650);  
             	        	stream_ALL.Add(ALL20);
 
-            	        	char_literal21 = (IToken)Match(input,173,FOLLOW_173_in_exports652);  
+            	        	char_literal21 = (IToken)Match(input,T__173,FOLLOW_173_in_exports652);  
             	        	stream_173.Add(char_literal21);
 
 
@@ -602,7 +602,7 @@ namespace  Antlr.Asn1
             	        	        	else 
             	        	        	{
             	        	        	    NoViableAltException nvae_d36s0 =
-            	        	        	        new NoViableAltException("", BIT_STRING_ITEM, 0, input);
+            	        	        	        new NoViableAltException("", 11, 0, input);
 
             	        	        	    throw nvae_d36s0;
             	        	        	}
@@ -672,7 +672,7 @@ namespace  Antlr.Asn1
             	        	        			    	else 
             	        	        			    	{
             	        	        			    	    NoViableAltException nvae_d37s0 =
-            	        	        			    	        new NoViableAltException("", ENUMERATED_LST_ITEM, 0, input);
+            	        	        			    	        new NoViableAltException("", 12, 0, input);
 
             	        	        			    	    throw nvae_d37s0;
             	        	        			    	}
@@ -720,9 +720,8 @@ namespace  Antlr.Asn1
 
             	        	}
 
-            	        	// The list form must end with token 173, the token matched where the
-            	        	// rule above has ';'.
-            	        	char_literal26 = (IToken)Match(input,173,FOLLOW_173_in_exports690);  
+            	        	// The list form must end with ';', as the rule above does.
+            	        	char_literal26 = (IToken)Match(input,T__173,FOLLOW_173_in_exports690);  
             	        	stream_173.Add(char_literal26);
 
 
@@ -861,7 +860,7 @@ namespace  Antlr.Asn1
             		loop40:
             			;	// Stops C# compiler whining that label 'loop40' has no statements
 
-            		char_literal31 = (IToken)Match(input,173,FOLLOW_173_in_imports726);  
+            		char_literal31 = (IToken)Match(input,T__173,FOLLOW_173_in_imports726);  
             		stream_173.Add(char_literal31);
 
 

@@ -87,7 +87,7 @@ public partial class asn1Parser : Parser {
 	        	int alt84 = 2;
 	        	int LA84_0 = input.LA(1);
 
-	        	// The exception spec is tried only when the very next token is type 179. Any other
+	        	// The exception spec is tried only when the very next token is '!'. Any other
 	        	// token skips it without error.
 	        	if ( (LA84_0 == T__179) )
 	        	{
@@ -117,12 +117,12 @@ public partial class asn1Parser : Parser {
 	        	if ( (LA85_0 == COMMA) )
 	        	{
 	        	    // A comma alone is ambiguous here: it may start the addition list or the
-	        	    // trailing ", EXT_MARK" part. A second token of LID, COMPONENTS or 177 selects
+	        	    // trailing ", EXT_MARK" part. A second token of LID, COMPONENTS or '[[' selects
 	        	    // the addition list. These are the same start tokens that extensionAddition
 	        	    // accepts, and the two sets must stay in step.
 	        	    int LA85_1 = input.LA(2);
 
-	        	    if ( (LA85_1 == LID || LA85_1 == COMPONENTS || LA85_1 == 177) )
+	        	    if ( (LA85_1 == LID || LA85_1 == COMPONENTS || LA85_1 == T__177) )
 	        	    {
 	        	        alt85 = 1;
 	        	    }
@@ -325,7 +325,7 @@ public partial class asn1Parser : Parser {
 	        	        // EXT_MARK", the loop stops before ", EXT_MARK" and leaves that comma for
 	        	        // seqOrSetExtBody's trailing-marker branch. If the loop consumed that
 	        	        // comma, the trailing branch could never match.
-	        	        if ( (LA88_1 == LID || LA88_1 == COMPONENTS || LA88_1 == 177) )
+	        	        if ( (LA88_1 == LID || LA88_1 == COMPONENTS || LA88_1 == T__177) )
 	        	        {
 	        	            alt88 = 1;
 	        	        }
@@ -432,14 +432,14 @@ public partial class asn1Parser : Parser {
 	        int LA89_0 = input.LA(1);
 
 	        // A single token decides the alternative. LID or COMPONENTS selects a component type,
-	        // and 177 selects a group. Any other token raises NoViableAltException, which the
+	        // and '[[' selects a group. Any other token raises NoViableAltException, which the
 	        // catch turns into an error node. These start tokens must match the lookahead checks
 	        // in seqOrSetExtBody and extensionAdditionList.
 	        if ( (LA89_0 == LID || LA89_0 == COMPONENTS) )
 	        {
 	            alt89 = 1;
 	        }
-	        else if ( (LA89_0 == 177) )
+	        else if ( (LA89_0 == T__177) )
 	        {
 	            alt89 = 2;
 	        }
@@ -523,7 +523,7 @@ public partial class asn1Parser : Parser {
 	        // asn1.g:729:2: ( L_BRACES ( versionNumber )? componentTypeList R_BRACES )
 	        // asn1.g:729:4: L_BRACES ( versionNumber )? componentTypeList R_BRACES
 	        {
-	        	L_BRACES223=(IToken)Match(input,177,FOLLOW_177_in_extensionAdditionGroup2494); 
+	        	L_BRACES223=(IToken)Match(input,T__177,FOLLOW_177_in_extensionAdditionGroup2494); 
 	        	stream_177.Add(L_BRACES223);
 
 	        	// asn1.g:729:13: ( versionNumber )?
@@ -560,7 +560,7 @@ public partial class asn1Parser : Parser {
 	        	// The list loop stops at any comma not followed by LID or COMPONENTS. A trailing
 	        	// comma before the closing token therefore leaves the COMMA here, and this Match
 	        	// fails.
-	        	R_BRACES226=(IToken)Match(input,178,FOLLOW_178_in_extensionAdditionGroup2501); 
+	        	R_BRACES226=(IToken)Match(input,T__178,FOLLOW_178_in_extensionAdditionGroup2501); 
 	        	stream_178.Add(R_BRACES226);
 
 
@@ -660,7 +660,7 @@ public partial class asn1Parser : Parser {
 	        	    {
 	        	        int LA91_1 = input.LA(2);
 
-	        	        // Unlike the addition list, a component type list does not accept 177
+	        	        // Unlike the addition list, a component type list does not accept '[['
 	        	        // after a comma, so groups cannot appear inside it. Any other comma is
 	        	        // left to the caller, such as a comma before a trailing EXT_MARK.
 	        	        if ( (LA91_1 == LID || LA91_1 == COMPONENTS) )

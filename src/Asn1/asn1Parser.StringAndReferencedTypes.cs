@@ -134,7 +134,7 @@ public partial class asn1Parser : Parser
                 break;
             	default:
             	    NoViableAltException nvae_d7s0 =
-            	        new NoViableAltException("", ACTUAL_TYPE_PARAM, 0, input);
+            	        new NoViableAltException("", 81, 0, input);
 
             	    throw nvae_d7s0;
             }
@@ -408,7 +408,7 @@ public partial class asn1Parser : Parser
                         // These token ranges are the tokens allowed to end a plain reference. A
                         // token outside them and not L_BRACKET fails here, before anything is
                         // consumed.
-                        if ( ((LA10_20 >= R_BRACKET && LA10_20 <= L_PAREN) || LA10_20 == 88 || LA10_20 == 96 || LA10_20 == 98 || LA10_20 == 101 || (LA10_20 >= UID && LA10_20 <= LID) || (LA10_20 >= OPTIONAL && LA10_20 <= DEFAULT) || (LA10_20 >= UnionMark && LA10_20 <= IntersectionMark) || LA10_20 == T__174 || (LA10_20 >= T__178 && LA10_20 <= T__179)) )
+                        if ( ((LA10_20 >= R_BRACKET && LA10_20 <= L_PAREN) || LA10_20 == R_PAREN || LA10_20 == ASSIG_OP || LA10_20 == END || LA10_20 == COMMA || (LA10_20 >= UID && LA10_20 <= LID) || (LA10_20 >= OPTIONAL && LA10_20 <= DEFAULT) || (LA10_20 >= UnionMark && LA10_20 <= IntersectionMark) || LA10_20 == T__174 || (LA10_20 >= T__178 && LA10_20 <= T__179)) )
                         {
                             alt10 = 1;
                         }
@@ -419,7 +419,7 @@ public partial class asn1Parser : Parser
                         else 
                         {
                             NoViableAltException nvae_d10s5 =
-                                new NoViableAltException("", L_BRACKET, 5, input);
+                                new NoViableAltException("", 84, 5, input);
 
                             throw nvae_d10s5;
                         }
@@ -429,7 +429,7 @@ public partial class asn1Parser : Parser
                         // A DOT not followed by a UID cannot start a qualified reference in either
                         // alternative.
                         NoViableAltException nvae_d10s2 =
-                            new NoViableAltException("", L_BRACKET, 2, input);
+                            new NoViableAltException("", 84, 2, input);
 
                         throw nvae_d10s2;
                     }
@@ -445,14 +445,14 @@ public partial class asn1Parser : Parser
                 	    // set checked for the qualified case.
                 	    int LA10_1 = input.LA(2);
 
-                	    if ( ((LA10_1 >= R_BRACKET && LA10_1 <= L_PAREN) || LA10_1 == 88 || LA10_1 == 96 || LA10_1 == 98 || LA10_1 == 101 || (LA10_1 >= UID && LA10_1 <= LID) || (LA10_1 >= OPTIONAL && LA10_1 <= DEFAULT) || (LA10_1 >= UnionMark && LA10_1 <= IntersectionMark) || LA10_1 == T__174 || (LA10_1 >= T__178 && LA10_1 <= T__179)) )
+                	    if ( ((LA10_1 >= R_BRACKET && LA10_1 <= L_PAREN) || LA10_1 == R_PAREN || LA10_1 == ASSIG_OP || LA10_1 == END || LA10_1 == COMMA || (LA10_1 >= UID && LA10_1 <= LID) || (LA10_1 >= OPTIONAL && LA10_1 <= DEFAULT) || (LA10_1 >= UnionMark && LA10_1 <= IntersectionMark) || LA10_1 == T__174 || (LA10_1 >= T__178 && LA10_1 <= T__179)) )
                 	    {
                 	        alt10 = 1;
                 	    }
                 	    else 
                 	    {
                 	        NoViableAltException nvae_d10s1 =
-                	            new NoViableAltException("", L_BRACKET, 1, input);
+                	            new NoViableAltException("", 84, 1, input);
 
                 	        throw nvae_d10s1;
                 	    }
@@ -463,7 +463,7 @@ public partial class asn1Parser : Parser
             else 
             {
                 NoViableAltException nvae_d10s0 =
-                    new NoViableAltException("", L_BRACKET, 0, input);
+                    new NoViableAltException("", 84, 0, input);
 
                 throw nvae_d10s0;
             }
@@ -835,7 +835,7 @@ public partial class asn1Parser : Parser
             switch ( input.LA(1) ) 
             {
             // This token alone selects the type alternative.
-            case 175:
+            case T__175:
             	{
                 alt12 = 1;
                 }
@@ -843,15 +843,15 @@ public partial class asn1Parser : Parser
             // UID always starts a type here, even though a value reference could also be
             // upper-case elsewhere. This choice is fixed by this switch.
             case UID:
-            case 111:
-            case 112:
-            case 114:
-            case 115:
-            case 117:
-            case 118:
-            case 119:
-            case 120:
-            case 121:
+            case NULL:
+            case BIT:
+            case BOOLEAN:
+            case ENUMERATED:
+            case INTEGER:
+            case REAL:
+            case CHOICE:
+            case SEQUENCE:
+            case SET:
             case OCTET:
             case NumericString:
             case PrintableString:
@@ -866,8 +866,8 @@ public partial class asn1Parser : Parser
             case UTF8String:
             case GeneralizedTime:
             case UTCTime:
-            case 163:
-            case 165:
+            case OBJECT:
+            case RELATIVE_OID:
             	{
                 alt12 = 1;
                 }
@@ -879,7 +879,7 @@ public partial class asn1Parser : Parser
                 // NoViableAltException rather than guessed.
                 int LA12_3 = input.LA(2);
 
-                if ( (LA12_3 == 85 || LA12_3 == 101 || LA12_3 == T__174) )
+                if ( (LA12_3 == R_BRACKET || LA12_3 == COMMA || LA12_3 == T__174) )
                 {
                     alt12 = 2;
                 }
@@ -890,7 +890,7 @@ public partial class asn1Parser : Parser
                 else 
                 {
                     NoViableAltException nvae_d12s3 =
-                        new NoViableAltException("", L_PAREN, 3, input);
+                        new NoViableAltException("", 86, 3, input);
 
                     throw nvae_d12s3;
                 }
@@ -899,22 +899,22 @@ public partial class asn1Parser : Parser
             // L_BRACKET starts a value here. Inside a parameter list, a bracket cannot open a
             // type.
             case L_BRACKET:
-            case 87:
-            case 140:
-            case 141:
-            case 142:
-            case 143:
-            case 144:
-            case 145:
-            case 146:
-            case 147:
+            case INT:
+            case BitStringLiteral:
+            case OctectStringLiteral:
+            case TRUE:
+            case FALSE:
+            case StringLiteral:
+            case PLUS_INFINITY:
+            case MINUS_INFINITY:
+            case FloatingPointLiteral:
             	{
                 alt12 = 2;
                 }
                 break;
             	default:
             	    NoViableAltException nvae_d12s0 =
-            	        new NoViableAltException("", L_PAREN, 0, input);
+            	        new NoViableAltException("", 86, 0, input);
 
             	    throw nvae_d12s0;
             }

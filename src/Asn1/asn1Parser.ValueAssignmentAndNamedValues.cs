@@ -193,7 +193,7 @@ public partial class asn1Parser : Parser {
 			state.followingStackPointer--;
 
 			stream_identifier.Add(identifier339.Tree);
-			char_literal340=(IToken)Match(input,174,FOLLOW_174_in_choiceValue1976);  
+			char_literal340=(IToken)Match(input,T__174,FOLLOW_174_in_choiceValue1976);  
 			stream_174.Add(char_literal340);
 
 			PushFollow(FOLLOW_value_in_choiceValue1978);

@@ -282,10 +282,10 @@ namespace  Antlr.Acn
 				if ( ( LA4_0 == SIZE ) )
 				{
 				    // The fourth alternative is a field path. Its first identifier can be spelled
-				    // like one of the notation's keywords, so all of those token types, including
-				    // the numeric literal types, select alternative 4. If a keyword token is added
-				    // that may also serve as an identifier, it must be added both here and in
-				    // asn1LID, or "size <that word>" will fail here.
+				    // like one of the notation's keywords, so all of those token types select
+				    // alternative 4. If a keyword token is added that may also serve as an
+				    // identifier, it must be added both here and in asn1LID, or "size <that word>"
+				    // will fail here.
 				    switch ( input.LA(2) )
 				    {
 					case NULL_TERMINATED:
@@ -462,8 +462,7 @@ namespace  Antlr.Acn
 
 
 		    object DOT131_tree=null;
-		    // DOT tokens are collected only so that they are consumed in order. The rewrite below
-		    // never reads this stream.
+		    // DOT tokens are added to this stream, but the rewrite below never reads it.
 		    RewriteRuleTokenStream stream_DOT = new RewriteRuleTokenStream(adaptor,"token DOT");
 		    RewriteRuleSubtreeStream stream_asn1LID = new RewriteRuleSubtreeStream(adaptor,"rule asn1LID");
 		    try 
@@ -644,7 +643,7 @@ namespace  Antlr.Acn
 		        	else 
 		        	{
 		        	    // Nothing has been consumed past MAPPING_FUNCTION at this point, so the
-		        	    // error node covers only the keyword.
+		        	    // error node covers the keyword and any tokens that Recover skips.
 		        	    NoViableAltException nvae_d7s0 = new NoViableAltException("", 7, 0, input);
 
 		        	    throw nvae_d7s0;

@@ -106,8 +106,8 @@ namespace Antlr.Asn1
                     Digits();
                     state.type = asn1Parser.FloatingPointLiteral;
                 }
-                int e = input.LA(1), s = input.LA(2);
-                if ((e == 'e' || e == 'E') && (IsDigit(s) || ((s == '+' || s == '-') && IsDigit(input.LA(3)))))
+                int mark = input.LA(1), next = input.LA(2);
+                if ((mark == 'e' || mark == 'E') && (IsDigit(next) || ((next == '+' || next == '-') && IsDigit(input.LA(3)))))
                 {
                     Consume(2);
                     Digits();

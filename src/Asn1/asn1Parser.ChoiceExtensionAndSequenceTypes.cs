@@ -38,7 +38,7 @@ public partial class asn1Parser : Parser {
 	
 	
 	// $ANTLR start "choiceListExtension"
-	// src/asn1.g:195:1: choiceListExtension : COMMA extensionAdditionAlternative ( COMMA extensionAdditionAlternative )* ;
+	// src/asn1.g:195:1: choiceListExtension : COMMA extensionAdditionAlternative ( COMMA extensionAdditionAlternative )* -> ( extensionAdditionAlternative )+ ;
 	public choiceListExtension_return choiceListExtension() // throws RecognitionException [1]
 	{   
 		choiceListExtension_return retval = new choiceListExtension_return();
@@ -332,7 +332,7 @@ public partial class asn1Parser : Parser {
 	// $ANTLR end "extensionAdditionAlternative"
 
 	// $ANTLR start "sequenceType"
-	// src/asn1.g:210:1: sequenceType : SEQUENCE ^ L_BRACKET ( sequenceOrSetBody )? R_BRACKET ;
+	// src/asn1.g:210:1: sequenceType : SEQUENCE L_BRACKET ( sequenceOrSetBody )? R_BRACKET -> ^( SEQUENCE_TYPE[$SEQUENCE] ( sequenceOrSetBody )? ) ;
 	public sequenceType_return sequenceType() // throws RecognitionException [1]
 	{   
 		sequenceType_return retval = new sequenceType_return();
@@ -355,8 +355,8 @@ public partial class asn1Parser : Parser {
 		RewriteRuleSubtreeStream stream_sequenceOrSetBody = new RewriteRuleSubtreeStream(adaptor,"rule sequenceOrSetBody");
 		try 
     	{
-    	    	// src/asn1.g:211:19: ( SEQUENCE ^ L_BRACKET ( sequenceOrSetBody )? R_BRACKET )
-    	    	// src/asn1.g:213:19: SEQUENCE ^ L_BRACKET ( sequenceOrSetBody )? R_BRACKET
+    	    	// src/asn1.g:211:19: ( SEQUENCE L_BRACKET ( sequenceOrSetBody )? R_BRACKET )
+    	    	// src/asn1.g:213:19: SEQUENCE L_BRACKET ( sequenceOrSetBody )? R_BRACKET
     	    	{
     	    		SEQUENCE103=(IToken)Match(input,SEQUENCE,FOLLOW_SEQUENCE_in_sequenceType2262);  
     	    		stream_SEQUENCE.Add(SEQUENCE103);
@@ -406,13 +406,12 @@ public partial class asn1Parser : Parser {
     	    		RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
 
     	    		root_0 = (object)adaptor.GetNilNode();
-    	    		// 214:48: -> ^( SEQUENCE_TYPE SEQUENCE ( sequenceOrSetBody )? )
+    	    		// 214:48: -> ^( SEQUENCE_TYPE[$SEQUENCE] ( sequenceOrSetBody )? )
     	    		{
-    	    		    // src/asn1.g:215:13: ^( SEQUENCE_TYPE SEQUENCE ( sequenceOrSetBody )? )
+    	    		    // src/asn1.g:215:13: ^( SEQUENCE_TYPE[$SEQUENCE] ( sequenceOrSetBody )? )
     	    		    {
     	    		    object root_1 = (object)adaptor.GetNilNode();
-    	    		    // The grammar marks SEQUENCE as root, but the rewrite overrides that. The
-    	    		    // root is a SEQUENCE_TYPE node built from the SEQUENCE token, so it keeps
+    	    		    // The root is a SEQUENCE_TYPE node built from the SEQUENCE token, so it keeps
     	    		    // that token's text and position. Neither bracket is placed in the tree.
     	    		    root_1 = (object)adaptor.BecomeRoot((object)adaptor.Create(SEQUENCE_TYPE, SEQUENCE103), root_1);
 
@@ -451,7 +450,7 @@ public partial class asn1Parser : Parser {
 	// $ANTLR end "sequenceType"
 
 	// $ANTLR start "setType"
-	// src/asn1.g:218:1: setType : SET ^ L_BRACKET ( sequenceOrSetBody )? R_BRACKET ;
+	// src/asn1.g:218:1: setType : SET L_BRACKET ( sequenceOrSetBody )? R_BRACKET -> ^( SET_TYPE[$SET] ( sequenceOrSetBody )? ) ;
 	public setType_return setType() // throws RecognitionException [1]
 	{   
 		setType_return retval = new setType_return();
@@ -474,8 +473,8 @@ public partial class asn1Parser : Parser {
 		RewriteRuleSubtreeStream stream_sequenceOrSetBody = new RewriteRuleSubtreeStream(adaptor,"rule sequenceOrSetBody");
 		try 
     	{
-    	    	// src/asn1.g:219:19: ( SET ^ L_BRACKET ( sequenceOrSetBody )? R_BRACKET )
-    	    	// src/asn1.g:221:19: SET ^ L_BRACKET ( sequenceOrSetBody )? R_BRACKET
+    	    	// src/asn1.g:219:19: ( SET L_BRACKET ( sequenceOrSetBody )? R_BRACKET )
+    	    	// src/asn1.g:221:19: SET L_BRACKET ( sequenceOrSetBody )? R_BRACKET
     	    	{
     	    		SET107=(IToken)Match(input,SET,FOLLOW_SET_in_setType2293);  
     	    		stream_SET.Add(SET107);
@@ -522,9 +521,9 @@ public partial class asn1Parser : Parser {
     	    		RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
 
     	    		root_0 = (object)adaptor.GetNilNode();
-    	    		// 222:48: -> ^( SET_TYPE SET ( sequenceOrSetBody )? )
+    	    		// 222:48: -> ^( SET_TYPE[$SET] ( sequenceOrSetBody )? )
     	    		{
-    	    		    // src/asn1.g:223:13: ^( SET_TYPE SET ( sequenceOrSetBody )? )
+    	    		    // src/asn1.g:223:13: ^( SET_TYPE[$SET] ( sequenceOrSetBody )? )
     	    		    {
     	    		    object root_1 = (object)adaptor.GetNilNode();
     	    		    // This mirrors sequenceType except that the root is SET_TYPE, built from

@@ -25,7 +25,7 @@ public partial class asn1Parser : Parser {
 
         object root_0 = null;
 
-        IToken a = null;
+        IToken optOrDef = null;
         IToken g = null;
         IToken j = null;
         identifier_return identifier262 = default(identifier_return);
@@ -37,7 +37,7 @@ public partial class asn1Parser : Parser {
         referencedType_return referencedType266 = default(referencedType_return);
 
 
-        object a_tree=null;
+        object optOrDef_tree=null;
         object g_tree=null;
         object j_tree=null;
         RewriteRuleTokenStream stream_OPTIONAL = new RewriteRuleTokenStream(adaptor,"token OPTIONAL");
@@ -106,10 +106,10 @@ public partial class asn1Parser : Parser {
     	            	    case 1 :
     	            	        // Asn1.g:203:25: OPTIONAL
     	            	        {
-    	            	        	// The marker token goes into a, whether it is OPTIONAL or
-    	            	        	// DEFAULT. The rewrite below reads the marker only through a.
-    	            	        	a=(IToken)Match(input,OPTIONAL,FOLLOW_OPTIONAL_in_componentType2560); 
-    	            	        	stream_OPTIONAL.Add(a);
+    	            	        	// The marker token goes into optOrDef, whether it is OPTIONAL or
+    	            	        	// DEFAULT. The rewrite below reads the marker only through optOrDef.
+    	            	        	optOrDef=(IToken)Match(input,OPTIONAL,FOLLOW_OPTIONAL_in_componentType2560); 
+    	            	        	stream_OPTIONAL.Add(optOrDef);
     	            	
 
     	            	        }
@@ -117,10 +117,10 @@ public partial class asn1Parser : Parser {
     	            	    case 2 :
     	            	        // Asn1.g:203:34: DEFAULT value
     	            	        {
-    	            	        	// Also stored in a, so a DEFAULT member gets both the DEFAULT
+    	            	        	// Also stored in optOrDef, so a DEFAULT member gets both the DEFAULT
     	            	        	// token as a child and a DEFAULT_VALUE subtree.
-    	            	        	a=(IToken)Match(input,DEFAULT,FOLLOW_DEFAULT_in_componentType2566); 
-    	            	        	stream_DEFAULT.Add(a);
+    	            	        	optOrDef=(IToken)Match(input,DEFAULT,FOLLOW_DEFAULT_in_componentType2566); 
+    	            	        	stream_DEFAULT.Add(optOrDef);
     	            	
     	            	        	PushFollow(FOLLOW_value_in_componentType2568);
     	            	        	value265 = value();
@@ -136,17 +136,17 @@ public partial class asn1Parser : Parser {
 
     	            	
     	            	// AST REWRITE
-    	            	// elements:          identifier, type, value
-    	            	// token labels:      
+    	            	// elements:          identifier, type, optOrDef, value
+    	            	// token labels:      optOrDef
     	            	// rule labels:       retval
     	            	// token list labels: 
     	            	// rule list labels:  
     	            	// wildcard labels: 
     	            	retval.Tree = root_0;
-    	            	// The stream is built from the label a, not from the per-token streams. If
-    	            	// no marker was matched, a is null and the stream is empty, so no marker
+    	            	// The stream is built from the label optOrDef, not from the per-token streams. If
+    	            	// no marker was matched, optOrDef is null and the stream is empty, so no marker
     	            	// child is added.
-    	            	RewriteRuleTokenStream stream_optOrDef = new RewriteRuleTokenStream(adaptor, "token optOrDef",a);
+    	            	RewriteRuleTokenStream stream_optOrDef = new RewriteRuleTokenStream(adaptor, "token optOrDef",optOrDef);
     	            	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
     	            	
     	            	// The rewrite starts from a fresh nil root and discards whatever root_0
@@ -202,8 +202,7 @@ public partial class asn1Parser : Parser {
     	        case 2 :
     	            // Asn1.g:209:7: COMPONENTS OF referencedType
     	            {
-    	            	// Both keywords must appear in sequence. A missing OF raises a
-    	            	// RecognitionException, which is handled by the catch below.
+    	            	// Both keywords must appear in sequence. A missing OF is reported by Match.
     	            	g=(IToken)Match(input,COMPONENTS,FOLLOW_COMPONENTS_in_componentType2600); 
     	            	stream_COMPONENTS.Add(g);
 
@@ -302,7 +301,7 @@ public partial class asn1Parser : Parser {
         RewriteRuleSubtreeStream stream_type = new RewriteRuleSubtreeStream(adaptor,"rule type");
         try 
     	{
-            // Asn1.g:213:5: SEQUENCE ( sizeShortConstraint | constraint )? OF identifier type
+            // Asn1.g:213:5: SEQUENCE ( sizeShortConstraint | constraint )? OF ( identifier )? type
             {
             	a=(IToken)Match(input,SEQUENCE,FOLLOW_SEQUENCE_in_sequenceOfType2638); 
             	stream_SEQUENCE.Add(a);
@@ -496,7 +495,7 @@ public partial class asn1Parser : Parser {
         RewriteRuleSubtreeStream stream_type = new RewriteRuleSubtreeStream(adaptor,"rule type");
         try 
     	{
-            // Asn1.g:218:4: SET ( sizeShortConstraint | constraint )? OF identifier type
+            // Asn1.g:218:4: SET ( sizeShortConstraint | constraint )? OF ( identifier )? type
             {
             	a=(IToken)Match(input,SET,FOLLOW_SET_in_setOfType2694); 
             	stream_SET.Add(a);

@@ -38,9 +38,9 @@ public partial class asn1Parser : Parser {
     	    int alt48 = 2;
     	    int LA48_0 = input.LA(1);
     	    
-    	    // Any token that can start a value, MIN, SIZE, FROM, WITH, PATTERN, INCLUDES, a
-    	    // bracket or a parenthesis selects the intersection branch. The union branch is then
-    	    // resolved later by constraintExpression. Only ALL selects the ALL EXCEPT branch, so a
+    	    // Any token that can start a value, a type reference, MIN, SIZE, FROM, WITH, PATTERN,
+    	    // INCLUDES, a bracket or a parenthesis selects the intersection branch, and
+    	    // constraintExpression then picks among its forms. Only ALL selects the ALL EXCEPT branch, so a
     	    // new constraint keyword must be added to this test as well as to
     	    // constraintExpression's switch.
     	    if ( (LA48_0 == L_BRACKET || (LA48_0 >= L_PAREN && LA48_0 <= INT) || (LA48_0 >= FROM && LA48_0 <= LID) || (LA48_0 >= SIZE && LA48_0 <= NULL) || (LA48_0 >= BitStringLiteral && LA48_0 <= FloatingPointLiteral) || LA48_0 == MIN || (LA48_0 >= INCLUDES && LA48_0 <= WITH) || LA48_0 == PATTERN) ) {
@@ -51,9 +51,6 @@ public partial class asn1Parser : Parser {
     	    }
     	    else 
     	    {
-    	        // The first argument is an empty description and the decision number is 0. ALL is
-    	        // passed where the decision number is expected, so the message's decision field is
-    	        // not meaningful.
     	        NoViableAltException nvae_d48s0 =
     	            new NoViableAltException("", 100, 0, input);
     	
@@ -382,8 +379,7 @@ public partial class asn1Parser : Parser {
     	{
     	    int alt51 = 7;
     	    // This is a single-token decision. Every alternative must begin with a distinct token,
-    	    // so valueRangeExpression and subtypeExpression must never share a first token. The
-    	    // literal numbers are token types that have no symbolic name in this parser.
+    	    // so valueRangeExpression and subtypeExpression must never share a first token.
     	    switch ( input.LA(1) ) 
     	    {
     	    case BitStringLiteral:
@@ -435,8 +431,6 @@ public partial class asn1Parser : Parser {
     	        }
     	        break;
     	    default:
-    	        // FROM is passed where the decision number is expected, as in the ALL case above.
-    	        // This has no effect on which alternative is chosen.
     	        NoViableAltException nvae_d51s0 =
     	            new NoViableAltException("", 103, 0, input);
     	
@@ -585,16 +579,16 @@ public partial class asn1Parser : Parser {
         retval.Start = input.LT(1);
         object root_0 = null;
 
-        IToken minIncl284 = null;
-        IToken maxIncl288 = null;
+        IToken minIncl = null;
+        IToken maxIncl = null;
         IToken DOUBLE_DOT285 = null;
-        asn1Parser.lowerEndValue_return lowerEndValue283 = default(asn1Parser.lowerEndValue_return);
+        asn1Parser.lowerEndValue_return minVal = default(asn1Parser.lowerEndValue_return);
 
-        asn1Parser.upperEndValue_return upperEndValue287 = default(asn1Parser.upperEndValue_return);
+        asn1Parser.upperEndValue_return maxVal = default(asn1Parser.upperEndValue_return);
 
 
-        object minIncl284_tree=null;
-        object maxIncl288_tree=null;
+        object minIncl_tree=null;
+        object maxIncl_tree=null;
         object DOUBLE_DOT285_tree=null;
         RewriteRuleTokenStream stream_DOUBLE_DOT = new RewriteRuleTokenStream(adaptor,"token DOUBLE_DOT");
         RewriteRuleTokenStream stream_LESS_THAN = new RewriteRuleTokenStream(adaptor,"token LESS_THAN");
@@ -605,10 +599,10 @@ public partial class asn1Parser : Parser {
     	    // lowerEndValue ( ( LESS_THAN )? DOUBLE_DOT ( LESS_THAN )? upperEndValue )?
     	    {
     	    	PushFollow(FOLLOW_lowerEndValue_in_valueRangeExpression3803);
-    	    	lowerEndValue283 = lowerEndValue();
+    	    	minVal = lowerEndValue();
     	    	state.followingStackPointer--;
 
-    	    	stream_lowerEndValue.Add(lowerEndValue283.Tree);
+    	    	stream_lowerEndValue.Add(minVal.Tree);
     	    	// ( ( LESS_THAN )? DOUBLE_DOT ( LESS_THAN )? upperEndValue )?
     	    	int alt54 = 2;
     	    	int LA54_0 = input.LA(1);
@@ -636,12 +630,12 @@ public partial class asn1Parser : Parser {
     	    	        	    case 1 :
     	    	        	        // LESS_THAN
     	    	        	        {
-    	    	        	        	minIncl284=(IToken)Match(input,LESS_THAN,FOLLOW_LESS_THAN_in_valueRangeExpression3810);  
+    	    	        	        	minIncl=(IToken)Match(input,LESS_THAN,FOLLOW_LESS_THAN_in_valueRangeExpression3810);  
     	    	        	        	// Both optional LESS_THAN tokens go into the same shared
     	    	        	        	// stream. The rewrite does not read that stream; it uses
     	    	        	        	// the separate minIncl and maxIncl label streams built
     	    	        	        	// below, which keeps the two marks apart.
-    	    	        	        	stream_LESS_THAN.Add(minIncl284);
+    	    	        	        	stream_LESS_THAN.Add(minIncl);
 
 
     	    	        	        }
@@ -664,8 +658,8 @@ public partial class asn1Parser : Parser {
     	    	        	    case 1 :
     	    	        	        // LESS_THAN
     	    	        	        {
-    	    	        	        	maxIncl288=(IToken)Match(input,LESS_THAN,FOLLOW_LESS_THAN_in_valueRangeExpression3819);  
-    	    	        	        	stream_LESS_THAN.Add(maxIncl288);
+    	    	        	        	maxIncl=(IToken)Match(input,LESS_THAN,FOLLOW_LESS_THAN_in_valueRangeExpression3819);  
+    	    	        	        	stream_LESS_THAN.Add(maxIncl);
 
 
     	    	        	        }
@@ -674,10 +668,10 @@ public partial class asn1Parser : Parser {
     	    	        	}
 
     	    	        	PushFollow(FOLLOW_upperEndValue_in_valueRangeExpression3825);
-    	    	        	upperEndValue287 = upperEndValue();
+    	    	        	maxVal = upperEndValue();
     	    	        	state.followingStackPointer--;
 
-    	    	        	stream_upperEndValue.Add(upperEndValue287.Tree);
+    	    	        	stream_upperEndValue.Add(maxVal.Tree);
 
     	    	        }
     	    	        break;
@@ -695,12 +689,12 @@ public partial class asn1Parser : Parser {
     	    	// A label stream built from a null token is empty, so HasNext is false and the
     	    	// matching optional subtree is omitted. For example, 1..<10 yields MAX_VAL_PRESENT
     	    	// and MAX_VAL_INCLUDED but no MIN_VAL_INCLUDED.
-    	    	RewriteRuleTokenStream stream_maxIncl = new RewriteRuleTokenStream(adaptor, "token maxIncl", maxIncl288);
-    	    	RewriteRuleTokenStream stream_minIncl = new RewriteRuleTokenStream(adaptor, "token minIncl", minIncl284);
-    	    	// upperEndValue287 is still null when no range tail was parsed. The null check
+    	    	RewriteRuleTokenStream stream_maxIncl = new RewriteRuleTokenStream(adaptor, "token maxIncl", maxIncl);
+    	    	RewriteRuleTokenStream stream_minIncl = new RewriteRuleTokenStream(adaptor, "token minIncl", minIncl);
+    	    	// maxVal is still null when no range tail was parsed. The null check
     	    	// makes stream_maxVal empty instead of throwing.
-    	    	RewriteRuleSubtreeStream stream_maxVal = new RewriteRuleSubtreeStream(adaptor, "rule maxVal", upperEndValue287!=null ? upperEndValue287.Tree : null);
-    	    	RewriteRuleSubtreeStream stream_minVal = new RewriteRuleSubtreeStream(adaptor, "rule minVal", lowerEndValue283!=null ? lowerEndValue283.Tree : null);
+    	    	RewriteRuleSubtreeStream stream_maxVal = new RewriteRuleSubtreeStream(adaptor, "rule maxVal", maxVal!=null ? maxVal.Tree : null);
+    	    	RewriteRuleSubtreeStream stream_minVal = new RewriteRuleSubtreeStream(adaptor, "rule minVal", minVal!=null ? minVal.Tree : null);
     	    	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
 
     	    	root_0 = (object)adaptor.GetNilNode();
@@ -814,8 +808,6 @@ public partial class asn1Parser : Parser {
     	    }
     	    else 
     	    {
-    	        // APPLICATION is passed where the decision number is expected. Only the exception
-    	        // type and the input position matter for recovery.
     	        NoViableAltException nvae_d55s0 =
     	            new NoViableAltException("", 107, 0, input);
     	
@@ -897,7 +889,6 @@ public partial class asn1Parser : Parser {
     	    }
     	    else 
     	    {
-    	        // PRIVATE is passed where the decision number is expected, as in lowerEndValue.
     	        NoViableAltException nvae_d56s0 =
     	            new NoViableAltException("", 108, 0, input);
     	

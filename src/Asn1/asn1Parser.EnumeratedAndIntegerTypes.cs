@@ -16,12 +16,12 @@ public partial class asn1Parser : Parser
         IToken ENUMERATED71 = null;
         IToken L_BRACKET72 = null;
         IToken COMMA74 = null;
-        IToken EXT_MARK75 = null;
+        IToken ext = null;
         IToken COMMA77 = null;
         IToken R_BRACKET78 = null;
-        enumeratedTypeItems_return enumeratedTypeItems73 = default(enumeratedTypeItems_return);
+        enumeratedTypeItems_return en1 = default(enumeratedTypeItems_return);
 
-        enumeratedTypeItems_return enumeratedTypeItems76 = default(enumeratedTypeItems_return);
+        enumeratedTypeItems_return en2 = default(enumeratedTypeItems_return);
 
         exceptionSpec_return exceptionSpec79 = default(exceptionSpec_return);
 
@@ -29,7 +29,7 @@ public partial class asn1Parser : Parser
         object ENUMERATED71_tree=null;
         object L_BRACKET72_tree=null;
         object COMMA74_tree=null;
-        object EXT_MARK75_tree=null;
+        object ext_tree=null;
         object COMMA77_tree=null;
         object R_BRACKET78_tree=null;
         RewriteRuleTokenStream stream_COMMA = new RewriteRuleTokenStream(adaptor,"token COMMA");
@@ -53,14 +53,14 @@ public partial class asn1Parser : Parser
 
 
             	PushFollow(FOLLOW_enumeratedTypeItems_in_enumeratedType1802);
-            	enumeratedTypeItems73 = enumeratedTypeItems();
+            	en1 = enumeratedTypeItems();
             	// This pops the follow set pushed by PushFollow, which error recovery uses. Every
             	// push must be matched by a pop on return, or later recovery reads a stale set.
             	state.followingStackPointer--;
 
-            	stream_enumeratedTypeItems.Add(enumeratedTypeItems73.Tree);
+            	stream_enumeratedTypeItems.Add(en1.Tree);
             	// Value 2 means "skip the optional part". Only the lookahead check below switches
-            	// it to 1, and the same pattern is used for every alt variable in this file.
+            	// it to 1.
             	int alt31 = 2;
             	int LA31_0 = input.LA(1);
 
@@ -79,8 +79,8 @@ public partial class asn1Parser : Parser
 
 
 
-            	        	EXT_MARK75=(IToken)Match(input,EXT_MARK,FOLLOW_EXT_MARK_in_enumeratedType1811);  
-            	        	stream_EXT_MARK.Add(EXT_MARK75);
+            	        	ext=(IToken)Match(input,EXT_MARK,FOLLOW_EXT_MARK_in_enumeratedType1811);  
+            	        	stream_EXT_MARK.Add(ext);
 
 
             	        	int alt29 = 2;
@@ -127,10 +127,10 @@ public partial class asn1Parser : Parser
 
 
             	        	        	PushFollow(FOLLOW_enumeratedTypeItems_in_enumeratedType1821);
-            	        	        	enumeratedTypeItems76 = enumeratedTypeItems();
+            	        	        	en2 = enumeratedTypeItems();
             	        	        	state.followingStackPointer--;
 
-            	        	        	stream_enumeratedTypeItems.Add(enumeratedTypeItems76.Tree);
+            	        	        	stream_enumeratedTypeItems.Add(en2.Tree);
 
             	        	        }
             	        	        break;
@@ -154,9 +154,9 @@ public partial class asn1Parser : Parser
             	// These streams are built from the saved labels. en2 is null when no second list
             	// was parsed, which leaves its stream empty, and HasNext below then skips that
             	// child.
-            	RewriteRuleTokenStream stream_ext = new RewriteRuleTokenStream(adaptor, "token ext", EXT_MARK75);
-            	RewriteRuleSubtreeStream stream_en2 = new RewriteRuleSubtreeStream(adaptor, "rule en2", enumeratedTypeItems76 != null ? enumeratedTypeItems76.Tree : null);
-            	RewriteRuleSubtreeStream stream_en1 = new RewriteRuleSubtreeStream(adaptor, "rule en1", enumeratedTypeItems73 != null ? enumeratedTypeItems73.Tree : null);
+            	RewriteRuleTokenStream stream_ext = new RewriteRuleTokenStream(adaptor, "token ext", ext);
+            	RewriteRuleSubtreeStream stream_en2 = new RewriteRuleSubtreeStream(adaptor, "rule en2", en2 != null ? en2.Tree : null);
+            	RewriteRuleSubtreeStream stream_en1 = new RewriteRuleSubtreeStream(adaptor, "rule en1", en1 != null ? en1.Tree : null);
             	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval != null ? retval.Tree : null);
 
             	// The rewrite builds under a nil root. RulePostProcessing then reduces a nil root
@@ -214,7 +214,7 @@ public partial class asn1Parser : Parser
             catch (RecognitionException e)
             {
             	ReportError(e);
-            	// do not consume tokens so that the enclosing rule can parse them
+            	// skip tokens up to one the enclosing rule can resume at
             	Recover(input, e);
             	// On error the caller still gets a tree: an error node spanning from Start to the
             	// last consumed token. An outer rule can therefore keep building its tree after a
@@ -324,7 +324,7 @@ public partial class asn1Parser : Parser
             catch (RecognitionException e)
             {
             	ReportError(e);
-            	// do not consume tokens so that the enclosing rule can parse them
+            	// skip tokens up to one the enclosing rule can resume at
             	Recover(input, e);
             	// As in enumeratedType, a failed list yields an error node in place of the items,
             	// and the enclosing rule still receives a tree.
@@ -349,7 +349,7 @@ public partial class asn1Parser : Parser
         IToken R_PAREN87 = null;
         identifier_return identifier83 = default(identifier_return);
 
-        valuereference_return valuereference86 = default(valuereference_return);
+        valuereference_return val = default(valuereference_return);
 
 
         object L_PAREN84_tree=null;
@@ -417,10 +417,10 @@ public partial class asn1Parser : Parser
             	        	    case 2 :
             	        	        {
             	        	        	PushFollow(FOLLOW_valuereference_in_enumeratedLstItem1905);
-            	        	        	valuereference86 = valuereference();
+            	        	        	val = valuereference();
             	        	        	state.followingStackPointer--;
 
-            	        	        	stream_valuereference.Add(valuereference86.Tree);
+            	        	        	stream_valuereference.Add(val.Tree);
 
             	        	        }
             	        	        break;
@@ -443,7 +443,7 @@ public partial class asn1Parser : Parser
             	retval.Tree = root_0;
             	// The val stream is empty when the item had an INT or no parentheses at all. In
             	// that case no VALUE_REFERENCE node is added.
-            	RewriteRuleSubtreeStream stream_val = new RewriteRuleSubtreeStream(adaptor, "rule val", valuereference86 != null ? valuereference86.Tree : null);
+            	RewriteRuleSubtreeStream stream_val = new RewriteRuleSubtreeStream(adaptor, "rule val", val != null ? val.Tree : null);
             	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval != null ? retval.Tree : null);
 
             	root_0 = (object)adaptor.GetNilNode();
@@ -468,7 +468,7 @@ public partial class asn1Parser : Parser
             	        object root_2 = (object)adaptor.GetNilNode();
             	        // The wrapper node takes the first token of the reference, so its position
             	        // and text point at the reference rather than at the parenthesis.
-            	        root_2 = (object)adaptor.BecomeRoot((object)adaptor.Create(VALUE_REFERENCE, (IToken) valuereference86.Start), root_2);
+            	        root_2 = (object)adaptor.BecomeRoot((object)adaptor.Create(VALUE_REFERENCE, (IToken) val.Start), root_2);
 
             	        adaptor.AddChild(root_2, stream_val.NextTree());
 
@@ -493,7 +493,7 @@ public partial class asn1Parser : Parser
             catch (RecognitionException e)
             {
             	ReportError(e);
-            	// do not consume tokens so that the enclosing rule can parse them
+            	// skip tokens up to one the enclosing rule can resume at
             	Recover(input, e);
             	// A malformed item becomes an error node. The list loop in enumeratedTypeItems
             	// still adds it as a child and carries on.
@@ -655,7 +655,7 @@ public partial class asn1Parser : Parser
             catch (RecognitionException e)
             {
             	ReportError(e);
-            	// do not consume tokens so that the enclosing rule can parse them
+            	// skip tokens up to one the enclosing rule can resume at
             	Recover(input, e);
             	// A malformed integer type, for example a list item that fails, yields a single
             	// error node spanning the whole rule.

@@ -325,12 +325,12 @@ namespace  Antlr.Asn1
             		// rule list labels:  
             		// wildcard labels: 
             		retval.Tree = root_0;
-            		RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? (object)retval.Tree : null);
+            		RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
 
             		root_0 = (object)adaptor.GetNilNode();
-            		// 113:3: -> ^( T_MODULE modulereference ( EXPLICIT )? ( IMPLICIT )? ( AUTOMATIC )? ( EXTENSIBILITY )? ( exports )? ( imports )? ( typeAssigment )* ( valueAssigment )* )
+            		// 113:3: -> ^( MODULE_DEF[$DEFINITIONS] modulereference ( EXPLICIT )? ( IMPLICIT )? ( AUTOMATIC )? ( EXTENSIBILITY )? ( exports )? ( imports )? ( typeAssigment )* ( valueAssigment )* )
             		{
-            		    // src/Asn1/Packet/Antlr-Grammar/parser.g:114:5: ^( T_MODULE modulereference ( EXPLICIT )? ( IMPLICIT )? ( AUTOMATIC )? ( EXTENSIBILITY )? ( exports )? ( imports )? ( typeAssigment )* ( valueAssigment )* )
+            		    // src/Asn1/Packet/Antlr-Grammar/parser.g:114:5: ^( MODULE_DEF[$DEFINITIONS] modulereference ( EXPLICIT )? ( IMPLICIT )? ( AUTOMATIC )? ( EXTENSIBILITY )? ( exports )? ( imports )? ( typeAssigment )* ( valueAssigment )* )
             		    {
             		    object root_1 = (object)adaptor.GetNilNode();
             		    // The module root is created from the DEFINITIONS token, so it carries
@@ -418,11 +418,9 @@ namespace  Antlr.Asn1
 
             		}
 
-            		retval.Tree = (object)root_0;
+            		retval.Tree = root_0;
             }
 
-
-            retval.Tree = (object)root_0;
 
             // Stop is the last token consumed by this rule; together with Start it sets the source
             // span recorded on the returned tree.
@@ -552,7 +550,7 @@ namespace  Antlr.Asn1
             	        	// rule list labels:  
             	        	// wildcard labels: 
             	        	retval.Tree = root_0;
-            	        	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? (object)retval.Tree : null);
+            	        	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
 
             	        	root_0 = (object)adaptor.GetNilNode();
             	        	// 133:25: -> EXPORTS_ALL[$EXPORTS]
@@ -564,7 +562,7 @@ namespace  Antlr.Asn1
 
             	        	}
 
-            	        	retval.Tree = (object)root_0;
+            	        	retval.Tree = root_0;
             	        }
             	        break;
             	    case 2 :
@@ -734,7 +732,7 @@ namespace  Antlr.Asn1
             	        	// rule list labels:  
             	        	// wildcard labels: 
             	        	retval.Tree = root_0;
-            	        	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? (object)retval.Tree : null);
+            	        	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
 
             	        	root_0 = (object)adaptor.GetNilNode();
             	        	// 136:8: -> ( ^( EXPORTS ( typereference )* ( valuereference )* ) )?
@@ -768,14 +766,12 @@ namespace  Antlr.Asn1
 
             	        	}
 
-            	        	retval.Tree = (object)root_0;
+            	        	retval.Tree = root_0;
             	        }
             	        break;
 
             	}
 
-
-            retval.Tree = (object)root_0;
 
             retval.Stop = input.LT(-1);
 
@@ -873,7 +869,7 @@ namespace  Antlr.Asn1
             		// rule list labels:  
             		// wildcard labels: 
             		retval.Tree = root_0;
-            		RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? (object)retval.Tree : null);
+            		RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
 
             		root_0 = (object)adaptor.GetNilNode();
             		// 144:7: -> ( importFromModule )*
@@ -892,11 +888,9 @@ namespace  Antlr.Asn1
 
             		}
 
-            		retval.Tree = (object)root_0;
+            		retval.Tree = root_0;
             }
 
-
-            retval.Tree = (object)root_0;
 
             retval.Stop = input.LT(-1);
 

@@ -1,4 +1,3 @@
-using Antlr;
 using Antlr.Runtime;
 using Antlr.Runtime.Tree;
 using IList = System.Collections.IList;
@@ -24,7 +23,7 @@ public partial class asn1Parser : Parser {
     public lID_return lID() {
 	    // Start is read before any token is consumed, so the token boundaries and any error node
 	    // begin at this rule's first token.
-	    lID_return retval = new lID_return(); ((Antlr.Runtime.RuleReturnScope)retval).Start = input.LT(1);
+	    lID_return retval = new lID_return(); retval.Start = input.LT(1);
 	    object root_0 = null;
 
 	    IToken LID1 = null;
@@ -46,12 +45,12 @@ public partial class asn1Parser : Parser {
 	
 	        }
 
-	        ((Antlr.Runtime.RuleReturnScope)retval).Stop = input.LT(-1);
+	        retval.Stop = input.LT(-1);
 
 	        retval.Tree = (object)adaptor.RulePostProcessing(root_0);
 	        // Records the first and last tokens on the tree, so its nodes can be traced back to
 	        // their source span.
-	        adaptor.SetTokenBoundaries(retval.Tree, (IToken) ((Antlr.Runtime.RuleReturnScope)retval).Start, (IToken) ((Antlr.Runtime.RuleReturnScope)retval).Stop);
+	        adaptor.SetTokenBoundaries(retval.Tree, (IToken) retval.Start, (IToken) retval.Stop);
 	    }
 		catch (RecognitionException re) 
 		{
@@ -61,7 +60,7 @@ public partial class asn1Parser : Parser {
 	    	// Recovery has already skipped tokens, so the error node spans from the rule's first
 	    	// token to the last one consumed. The caller always gets a tree back and never sees
 	    	// the exception.
-	    	retval.Tree = (object)adaptor.ErrorNode(input, (IToken) ((Antlr.Runtime.RuleReturnScope)retval).Start, input.LT(-1), re);
+	    	retval.Tree = (object)adaptor.ErrorNode(input, (IToken) retval.Start, input.LT(-1), re);
 
 		}
 		finally 
@@ -71,7 +70,7 @@ public partial class asn1Parser : Parser {
     }
 
     public modulereference_return modulereference() {
-	    modulereference_return retval = new modulereference_return(); ((Antlr.Runtime.RuleReturnScope)retval).Start = input.LT(1);
+	    modulereference_return retval = new modulereference_return(); retval.Start = input.LT(1);
 	    object root_0 = null;
 
 	    IToken UID2 = null;
@@ -91,16 +90,16 @@ public partial class asn1Parser : Parser {
 	
 	        }
 
-	        ((Antlr.Runtime.RuleReturnScope)retval).Stop = input.LT(-1);
+	        retval.Stop = input.LT(-1);
 
 	        retval.Tree = (object)adaptor.RulePostProcessing(root_0);
-	        adaptor.SetTokenBoundaries(retval.Tree, (IToken) ((Antlr.Runtime.RuleReturnScope)retval).Start, (IToken) ((Antlr.Runtime.RuleReturnScope)retval).Stop);
+	        adaptor.SetTokenBoundaries(retval.Tree, (IToken) retval.Start, (IToken) retval.Stop);
 	    }
 		catch (RecognitionException re) 
 		{
 			ReportError(re);
 			Recover(input,re);
-	    	retval.Tree = (object)adaptor.ErrorNode(input, (IToken) ((Antlr.Runtime.RuleReturnScope)retval).Start, input.LT(-1), re);
+	    	retval.Tree = (object)adaptor.ErrorNode(input, (IToken) retval.Start, input.LT(-1), re);
 
 		}
 		finally 
@@ -110,7 +109,7 @@ public partial class asn1Parser : Parser {
     }
 
     public typereference_return typereference() {
-	    typereference_return retval = new typereference_return(); ((Antlr.Runtime.RuleReturnScope)retval).Start = input.LT(1);
+	    typereference_return retval = new typereference_return(); retval.Start = input.LT(1);
 	    object root_0 = null;
 
 	    IToken UID3 = null;
@@ -128,16 +127,16 @@ public partial class asn1Parser : Parser {
 	
 	        }
 
-	        ((Antlr.Runtime.RuleReturnScope)retval).Stop = input.LT(-1);
+	        retval.Stop = input.LT(-1);
 
 	        retval.Tree = (object)adaptor.RulePostProcessing(root_0);
-	        adaptor.SetTokenBoundaries(retval.Tree, (IToken) ((Antlr.Runtime.RuleReturnScope)retval).Start, (IToken) ((Antlr.Runtime.RuleReturnScope)retval).Stop);
+	        adaptor.SetTokenBoundaries(retval.Tree, (IToken) retval.Start, (IToken) retval.Stop);
 	    }
 		catch (RecognitionException re) 
 		{
 			ReportError(re);
 			Recover(input,re);
-	    	retval.Tree = (object)adaptor.ErrorNode(input, (IToken) ((Antlr.Runtime.RuleReturnScope)retval).Start, input.LT(-1), re);
+	    	retval.Tree = (object)adaptor.ErrorNode(input, (IToken) retval.Start, input.LT(-1), re);
 
 		}
 		finally 
@@ -147,7 +146,7 @@ public partial class asn1Parser : Parser {
     }
 
     public valuereference_return valuereference() {
-	    valuereference_return retval = new valuereference_return(); ((Antlr.Runtime.RuleReturnScope)retval).Start = input.LT(1);
+	    valuereference_return retval = new valuereference_return(); retval.Start = input.LT(1);
 	    object root_0 = null;
 
 	    IToken LID4 = null;
@@ -166,16 +165,16 @@ public partial class asn1Parser : Parser {
 	
 	        }
 
-	        ((Antlr.Runtime.RuleReturnScope)retval).Stop = input.LT(-1);
+	        retval.Stop = input.LT(-1);
 
 	        retval.Tree = (object)adaptor.RulePostProcessing(root_0);
-	        adaptor.SetTokenBoundaries(retval.Tree, (IToken) ((Antlr.Runtime.RuleReturnScope)retval).Start, (IToken) ((Antlr.Runtime.RuleReturnScope)retval).Stop);
+	        adaptor.SetTokenBoundaries(retval.Tree, (IToken) retval.Start, (IToken) retval.Stop);
 	    }
 		catch (RecognitionException re) 
 		{
 			ReportError(re);
 			Recover(input,re);
-	    	retval.Tree = (object)adaptor.ErrorNode(input, (IToken) ((Antlr.Runtime.RuleReturnScope)retval).Start, input.LT(-1), re);
+	    	retval.Tree = (object)adaptor.ErrorNode(input, (IToken) retval.Start, input.LT(-1), re);
 
 		}
 		finally 
@@ -185,7 +184,7 @@ public partial class asn1Parser : Parser {
     }
 
     public identifier_return identifier() {
-	    identifier_return retval = new identifier_return(); ((Antlr.Runtime.RuleReturnScope)retval).Start = input.LT(1);
+	    identifier_return retval = new identifier_return(); retval.Start = input.LT(1);
 	    object root_0 = null;
 
 	    IToken LID5 = null;
@@ -203,16 +202,16 @@ public partial class asn1Parser : Parser {
 	
 	        }
 
-	        ((Antlr.Runtime.RuleReturnScope)retval).Stop = input.LT(-1);
+	        retval.Stop = input.LT(-1);
 
 	        retval.Tree = (object)adaptor.RulePostProcessing(root_0);
-	        adaptor.SetTokenBoundaries(retval.Tree, (IToken) ((Antlr.Runtime.RuleReturnScope)retval).Start, (IToken) ((Antlr.Runtime.RuleReturnScope)retval).Stop);
+	        adaptor.SetTokenBoundaries(retval.Tree, (IToken) retval.Start, (IToken) retval.Stop);
 	    }
 		catch (RecognitionException re) 
 		{
 			ReportError(re);
 			Recover(input,re);
-	    	retval.Tree = (object)adaptor.ErrorNode(input, (IToken) ((Antlr.Runtime.RuleReturnScope)retval).Start, input.LT(-1), re);
+	    	retval.Tree = (object)adaptor.ErrorNode(input, (IToken) retval.Start, input.LT(-1), re);
 
 		}
 		finally 
@@ -222,7 +221,7 @@ public partial class asn1Parser : Parser {
     }
 
     public versionNumber_return versionNumber() {
-	    versionNumber_return retval = new versionNumber_return(); ((Antlr.Runtime.RuleReturnScope)retval).Start = input.LT(1);
+	    versionNumber_return retval = new versionNumber_return(); retval.Start = input.LT(1);
 	    object root_0 = null;
 
 	    IToken INT6 = null;
@@ -266,16 +265,16 @@ public partial class asn1Parser : Parser {
 
 	        retval.Tree = root_0;
 
-	        ((Antlr.Runtime.RuleReturnScope)retval).Stop = input.LT(-1);
+	        retval.Stop = input.LT(-1);
 
 	        retval.Tree = (object)adaptor.RulePostProcessing(root_0);
-	        adaptor.SetTokenBoundaries(retval.Tree, (IToken) ((Antlr.Runtime.RuleReturnScope)retval).Start, (IToken) ((Antlr.Runtime.RuleReturnScope)retval).Stop);
+	        adaptor.SetTokenBoundaries(retval.Tree, (IToken) retval.Start, (IToken) retval.Stop);
 	    }
 		catch (RecognitionException re) 
 		{
 			ReportError(re);
 			Recover(input,re);
-	    	retval.Tree = (object)adaptor.ErrorNode(input, (IToken) ((Antlr.Runtime.RuleReturnScope)retval).Start, input.LT(-1), re);
+	    	retval.Tree = (object)adaptor.ErrorNode(input, (IToken) retval.Start, input.LT(-1), re);
 
 		}
 		finally 
@@ -285,7 +284,7 @@ public partial class asn1Parser : Parser {
     }
 
     public objectIdentifier_return objectIdentifier() {
-	    objectIdentifier_return retval = new objectIdentifier_return(); ((Antlr.Runtime.RuleReturnScope)retval).Start = input.LT(1);
+	    objectIdentifier_return retval = new objectIdentifier_return(); retval.Start = input.LT(1);
 	    object root_0 = null;
 
 	    IToken IDENTIFIER8 = null;
@@ -328,16 +327,16 @@ public partial class asn1Parser : Parser {
 
 	        retval.Tree = root_0;
 
-	        ((Antlr.Runtime.RuleReturnScope)retval).Stop = input.LT(-1);
+	        retval.Stop = input.LT(-1);
 
 	        retval.Tree = (object)adaptor.RulePostProcessing(root_0);
-	        adaptor.SetTokenBoundaries(retval.Tree, (IToken) ((Antlr.Runtime.RuleReturnScope)retval).Start, (IToken) ((Antlr.Runtime.RuleReturnScope)retval).Stop);
+	        adaptor.SetTokenBoundaries(retval.Tree, (IToken) retval.Start, (IToken) retval.Stop);
 	    }
 		catch (RecognitionException re) 
 		{
 			ReportError(re);
 			Recover(input,re);
-	    	retval.Tree = (object)adaptor.ErrorNode(input, (IToken) ((Antlr.Runtime.RuleReturnScope)retval).Start, input.LT(-1), re);
+	    	retval.Tree = (object)adaptor.ErrorNode(input, (IToken) retval.Start, input.LT(-1), re);
 
 		}
 		finally 
@@ -347,7 +346,7 @@ public partial class asn1Parser : Parser {
     }
 
     public relativeOID_return relativeOID() {
-	    relativeOID_return retval = new relativeOID_return(); ((Antlr.Runtime.RuleReturnScope)retval).Start = input.LT(1);
+	    relativeOID_return retval = new relativeOID_return(); retval.Start = input.LT(1);
 	    object root_0 = null;
 
 	    IToken RELATIVE_OID10 = null;
@@ -367,16 +366,16 @@ public partial class asn1Parser : Parser {
 	
 	        }
 
-	        ((Antlr.Runtime.RuleReturnScope)retval).Stop = input.LT(-1);
+	        retval.Stop = input.LT(-1);
 
 	        retval.Tree = (object)adaptor.RulePostProcessing(root_0);
-	        adaptor.SetTokenBoundaries(retval.Tree, (IToken) ((Antlr.Runtime.RuleReturnScope)retval).Start, (IToken) ((Antlr.Runtime.RuleReturnScope)retval).Stop);
+	        adaptor.SetTokenBoundaries(retval.Tree, (IToken) retval.Start, (IToken) retval.Stop);
 	    }
 		catch (RecognitionException re) 
 		{
 			ReportError(re);
 			Recover(input,re);
-	    	retval.Tree = (object)adaptor.ErrorNode(input, (IToken) ((Antlr.Runtime.RuleReturnScope)retval).Start, input.LT(-1), re);
+	    	retval.Tree = (object)adaptor.ErrorNode(input, (IToken) retval.Start, input.LT(-1), re);
 
 		}
 		finally 

@@ -7,7 +7,6 @@ using IDictionary	= System.Collections.IDictionary;
 using Hashtable 	= System.Collections.Hashtable;
 
 using Antlr.Runtime.Tree;
-using Antlr.Asn1;
 
 namespace Antlr.Asn1 {
 public partial class asn1Parser : Parser {
@@ -53,7 +52,7 @@ public partial class asn1Parser : Parser {
 		IToken EXT_MARK210 = null;
 		IToken COMMA212 = null;
 		IToken COMMA214 = null;
-		IToken EXT_MARK215 = null;
+		IToken extMark2 = null;
 		IToken COMMA217 = null;
 		asn1Parser.exceptionSpec_return exceptionSpec211 = default(asn1Parser.exceptionSpec_return);
 
@@ -65,7 +64,7 @@ public partial class asn1Parser : Parser {
 		object EXT_MARK210_tree=null;
 		object COMMA212_tree=null;
 		object COMMA214_tree=null;
-		object EXT_MARK215_tree=null;
+		object extMark2_tree=null;
 		object COMMA217_tree=null;
 		// Every matched token and subtree is queued here for the rewrite. The COMMA tokens are
 		// queued but never emitted, so commas do not appear in the tree.
@@ -150,7 +149,7 @@ public partial class asn1Parser : Parser {
 	        	int LA86_0 = input.LA(1);
 
 	        	// Any comma now commits to the trailing-marker branch. If no EXT_MARK follows it,
-	        	// the Match below throws and the catch returns an error node.
+	        	// the Match below reports the error.
 	        	if ( (LA86_0 == COMMA) )
 	        	{
 	        	    alt86 = 1;
@@ -163,8 +162,8 @@ public partial class asn1Parser : Parser {
 	        	        	COMMA214=(IToken)Match(input,COMMA,FOLLOW_COMMA_in_seqOrSetExtBody2395); 
 	        	        	stream_COMMA.Add(COMMA214);
 
-	        	        	EXT_MARK215=(IToken)Match(input,EXT_MARK,FOLLOW_EXT_MARK_in_seqOrSetExtBody2399); 
-	        	        	stream_EXT_MARK.Add(EXT_MARK215);
+	        	        	extMark2=(IToken)Match(input,EXT_MARK,FOLLOW_EXT_MARK_in_seqOrSetExtBody2399); 
+	        	        	stream_EXT_MARK.Add(extMark2);
 
 	        	        	// asn1.g:673:79: ( COMMA componentTypeList )?
 	        	        	int alt87 = 2;
@@ -211,9 +210,9 @@ public partial class asn1Parser : Parser {
 	        	// wildcard labels: 
 	        	{
 	        	retval.Tree = root_0;
-	        	// EXT_MARK215 stays null unless the trailing-marker branch ran. The HasNext check
+	        	// extMark2 stays null unless the trailing-marker branch ran. The HasNext check
 	        	// below then decides whether the second marker becomes a child.
-	        	RewriteRuleTokenStream stream_extMark2 = new RewriteRuleTokenStream(adaptor, "token extMark2", EXT_MARK215);
+	        	RewriteRuleTokenStream stream_extMark2 = new RewriteRuleTokenStream(adaptor, "token extMark2", extMark2);
 	        	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
 
 	        	root_0 = (object)adaptor.GetNilNode();
@@ -499,32 +498,32 @@ public partial class asn1Parser : Parser {
 
 
 	// $ANTLR start "extensionAdditionGroup"
-	// asn1.g:716:1: extensionAdditionGroup : L_BRACES ( versionNumber )? componentTypeList R_BRACES ;
+	// asn1.g:716:1: extensionAdditionGroup : '[[' ( versionNumber )? componentTypeList ']]' ;
 	public asn1Parser.extensionAdditionGroup_return extensionAdditionGroup() {
 		asn1Parser.extensionAdditionGroup_return retval = new asn1Parser.extensionAdditionGroup_return();
 		retval.Start = input.LT(1);
 		object root_0 = null;
 
-		IToken L_BRACES223 = null;
-		IToken R_BRACES226 = null;
+		IToken string_literal223 = null;
+		IToken string_literal226 = null;
 		asn1Parser.versionNumber_return versionNumber224 = default(asn1Parser.versionNumber_return);
 
 		asn1Parser.componentTypeList_return componentTypeList225 = default(asn1Parser.componentTypeList_return);
 
 
-		object L_BRACES223_tree=null;
-		object R_BRACES226_tree=null;
+		object string_literal223_tree=null;
+		object string_literal226_tree=null;
 		RewriteRuleTokenStream stream_177 = new RewriteRuleTokenStream(adaptor,"token 177");
 		RewriteRuleTokenStream stream_178 = new RewriteRuleTokenStream(adaptor,"token 178");
 		RewriteRuleSubtreeStream stream_versionNumber = new RewriteRuleSubtreeStream(adaptor,"rule versionNumber");
 		RewriteRuleSubtreeStream stream_componentTypeList = new RewriteRuleSubtreeStream(adaptor,"rule componentTypeList");
 		try 
     	{
-	        // asn1.g:729:2: ( L_BRACES ( versionNumber )? componentTypeList R_BRACES )
-	        // asn1.g:729:4: L_BRACES ( versionNumber )? componentTypeList R_BRACES
+	        // asn1.g:729:2: ( '[[' ( versionNumber )? componentTypeList ']]' )
+	        // asn1.g:729:4: '[[' ( versionNumber )? componentTypeList ']]'
 	        {
-	        	L_BRACES223=(IToken)Match(input,T__177,FOLLOW_177_in_extensionAdditionGroup2494); 
-	        	stream_177.Add(L_BRACES223);
+	        	string_literal223=(IToken)Match(input,T__177,FOLLOW_177_in_extensionAdditionGroup2494); 
+	        	stream_177.Add(string_literal223);
 
 	        	// asn1.g:729:13: ( versionNumber )?
 	        	int alt90 = 2;
@@ -560,8 +559,8 @@ public partial class asn1Parser : Parser {
 	        	// The list loop stops at any comma not followed by LID or COMPONENTS. A trailing
 	        	// comma before the closing token therefore leaves the COMMA here, and this Match
 	        	// fails.
-	        	R_BRACES226=(IToken)Match(input,T__178,FOLLOW_178_in_extensionAdditionGroup2501); 
-	        	stream_178.Add(R_BRACES226);
+	        	string_literal226=(IToken)Match(input,T__178,FOLLOW_178_in_extensionAdditionGroup2501); 
+	        	stream_178.Add(string_literal226);
 
 
 
@@ -578,15 +577,15 @@ public partial class asn1Parser : Parser {
 	        	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
 
 	        	root_0 = (object)adaptor.GetNilNode();
-	        	// 730:10: -> ^( SEQUENCE_EXT_GROUP[L_BRACES223] ( versionNumber )? componentTypeList )
+	        	// 730:10: -> ^( SEQUENCE_EXT_GROUP '[[' ( versionNumber )? componentTypeList )
 	        	{
-	        	    // asn1.g:731:11: ^( SEQUENCE_EXT_GROUP[L_BRACES223] ( versionNumber )? componentTypeList )
+	        	    // asn1.g:731:11: ^( SEQUENCE_EXT_GROUP '[[' ( versionNumber )? componentTypeList )
 	        	    {
 	        	    object root_1 = (object)adaptor.GetNilNode();
-	        	    // The group node takes its position from the opening L_BRACES token. For
-	        	    // example, "L_BRACES 2 a, b R_BRACES" yields SEQUENCE_EXT_GROUP(version, a,
+	        	    // The group node takes its position from the opening '[[' token. For
+	        	    // example, "[[ 2 a, b ]]" yields SEQUENCE_EXT_GROUP(version, a,
 	        	    // b), with the list's items flattened in as siblings of the version.
-	        	    root_1 = (object)adaptor.BecomeRoot((object)adaptor.Create(SEQUENCE_EXT_GROUP, L_BRACES223), root_1);
+	        	    root_1 = (object)adaptor.BecomeRoot((object)adaptor.Create(SEQUENCE_EXT_GROUP, string_literal223), root_1);
 
 	        	    // asn1.g:731:45: ( versionNumber )?
 	        	    if ( stream_versionNumber.HasNext )
@@ -622,7 +621,7 @@ public partial class asn1Parser : Parser {
 		return retval;
 	}
 
-	// $ANTLR ^ javaRuleCatchStart: 716:1: extensionAdditionGroup : L_BRACES ( versionNumber )? componentTypeList R_BRACES ;
+	// $ANTLR ^ javaRuleCatchStart: 716:1: extensionAdditionGroup : '[[' ( versionNumber )? componentTypeList ']]' ;
 
 
 	// $ANTLR start "componentTypeList"

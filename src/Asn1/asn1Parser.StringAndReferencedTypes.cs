@@ -144,8 +144,8 @@ public partial class asn1Parser : Parser
                 case 1 :
                     // asn1.g:784:2: OCTET STRING
                     {
-                    	// OCTET must be followed immediately by STRING. A bare OCTET fails in
-                    	// Match and goes to the catch block below, not to another alternative.
+                    	// OCTET must be followed immediately by STRING. A bare OCTET is an error
+                    	// reported by Match, not another alternative.
                     	OCTET35=(IToken)Match(input,OCTET,FOLLOW_OCTET_in_stringType2752); 
                     	stream_OCTET.Add(OCTET35);
 
@@ -740,8 +740,8 @@ public partial class asn1Parser : Parser
             	    }
             	} while (loop11);
 
-            	// R_BRACKET must come right after the last parameter, or Match raises a
-            	// RecognitionException that is handled by the catch block.
+            	// R_BRACKET must come right after the last parameter, or Match reports an
+            	// error.
             	R_BRACKET58=(IToken)Match(input,R_BRACKET,FOLLOW_R_BRACKET_in_actualParameterList2916); 
             	stream_R_BRACKET.Add(R_BRACKET58);
 

@@ -19,17 +19,16 @@ public partial class asn1Parser : Parser
         object root_0 = null;
 
         IToken L_BRACKET112 = null;
-        IToken COMMA113 = null;
         IToken R_BRACKET114 = null;
         IToken L_BRACKET115 = null;
         IToken MANTISSA116 = null;
-        IToken INT117 = null;
+        IToken mant = null;
         IToken COMMA118 = null;
         IToken BASE119 = null;
-        IToken INT120 = null;
+        IToken bas = null;
         IToken COMMA121 = null;
         IToken EXPONENT122 = null;
-        IToken INT123 = null;
+        IToken exp = null;
         IToken R_BRACKET124 = null;
         IToken L_BRACKET127 = null;
         IToken COMMA129 = null;
@@ -49,7 +48,7 @@ public partial class asn1Parser : Parser
         IToken MINUS_INFINITY107 = null;
         IToken INT109 = null;
         IToken FloatingPointLiteral110 = null;
-        valuereference_return valuereference108 = default(valuereference_return);
+        valuereference_return val = default(valuereference_return);
 
         choiceValue_return choiceValue125 = default(choiceValue_return);
 
@@ -74,17 +73,16 @@ public partial class asn1Parser : Parser
         object INT109_tree = null;
         object FloatingPointLiteral110_tree = null;
         object L_BRACKET112_tree = null;
-        object COMMA113_tree = null;
         object R_BRACKET114_tree = null;
         object L_BRACKET115_tree = null;
         object MANTISSA116_tree = null;
-        object INT117_tree = null;
+        object mant_tree = null;
         object COMMA118_tree = null;
         object BASE119_tree = null;
-        object INT120_tree = null;
+        object bas_tree = null;
         object COMMA121_tree = null;
         object EXPONENT122_tree = null;
-        object INT123_tree = null;
+        object exp_tree = null;
         object R_BRACKET124_tree = null;
         object L_BRACKET127_tree = null;
         object COMMA129_tree = null;
@@ -93,7 +91,7 @@ public partial class asn1Parser : Parser
         object COMMA134_tree = null;
         object R_BRACKET136_tree = null;
         object L_BRACKET137_tree = null;
-        object R_BRACKET139_tree = null;
+        object R_BRACKET138_tree = null;
         RewriteRuleTokenStream stream_COMMA = new RewriteRuleTokenStream(adaptor,"token COMMA");
         RewriteRuleTokenStream stream_L_BRACKET = new RewriteRuleTokenStream(adaptor,"token L_BRACKET");
         RewriteRuleTokenStream stream_MANTISSA = new RewriteRuleTokenStream(adaptor,"token MANTISSA");
@@ -207,20 +205,18 @@ public partial class asn1Parser : Parser
                 case 9 :
         	    {
         	    	PushFollow(FOLLOW_valuereference_in_value3089);
-        	    	valuereference108 = valuereference();
+        	    	val = valuereference();
         	    	state.followingStackPointer--;
 
-        	    	stream_valuereference.Add(valuereference108.Tree);
+        	    	stream_valuereference.Add(val.Tree);
 
 
         	    // AST REWRITE
         	    // elements:          valuereference
         	    // rule labels:       retval, val
         	    retval.Tree = root_0;
-        	    // The label stream takes the subtree returned by valuereference; it must be built
-        	    // before root_0 is reset below, because it reads the tree collected during
-        	    // matching.
-        	    RewriteRuleSubtreeStream stream_val = new RewriteRuleSubtreeStream(adaptor, "rule val", valuereference108!=null ? valuereference108.Tree : null);
+        	    // The label stream takes the subtree returned by valuereference.
+        	    RewriteRuleSubtreeStream stream_val = new RewriteRuleSubtreeStream(adaptor, "rule val", val!=null ? val.Tree : null);
         	    RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
 
         	    root_0 = (object)adaptor.GetNilNode();
@@ -229,7 +225,7 @@ public partial class asn1Parser : Parser
         	        object root_1 = (object)adaptor.GetNilNode();
         	        // The VALUE_REFERENCE node takes its position from the first token of the
         	        // reference, and the reference subtree becomes its single child.
-        	        root_1 = (object)adaptor.BecomeRoot((object)adaptor.Create(VALUE_REFERENCE, (IToken)((valuereference_return)valuereference108).Start), root_1);
+        	        root_1 = (object)adaptor.BecomeRoot((object)adaptor.Create(VALUE_REFERENCE, (IToken)val.Start), root_1);
 
         	        adaptor.AddChild(root_1, stream_val.NextTree());
 
@@ -300,8 +296,8 @@ public partial class asn1Parser : Parser
         	    	MANTISSA116 = (IToken)Match(input,MANTISSA,FOLLOW_MANTISSA_in_value3155); 
         	    	stream_MANTISSA.Add(MANTISSA116);
 
-        	    	INT117 = (IToken)Match(input,INT,FOLLOW_INT_in_value3159); 
-        	    	stream_INT.Add(INT117);
+        	    	mant = (IToken)Match(input,INT,FOLLOW_INT_in_value3159); 
+        	    	stream_INT.Add(mant);
 
         	    	COMMA118 = (IToken)Match(input,COMMA,FOLLOW_COMMA_in_value3161); 
         	    	stream_COMMA.Add(COMMA118);
@@ -309,8 +305,8 @@ public partial class asn1Parser : Parser
         	    	BASE119 = (IToken)Match(input,BASE,FOLLOW_BASE_in_value3163); 
         	    	stream_BASE.Add(BASE119);
 
-        	    	INT120 = (IToken)Match(input,INT,FOLLOW_INT_in_value3167); 
-        	    	stream_INT.Add(INT120);
+        	    	bas = (IToken)Match(input,INT,FOLLOW_INT_in_value3167); 
+        	    	stream_INT.Add(bas);
 
         	    	COMMA121 = (IToken)Match(input,COMMA,FOLLOW_COMMA_in_value3169); 
         	    	stream_COMMA.Add(COMMA121);
@@ -318,8 +314,8 @@ public partial class asn1Parser : Parser
         	    	EXPONENT122 = (IToken)Match(input,EXPONENT,FOLLOW_EXPONENT_in_value3171); 
         	    	stream_EXPONENT.Add(EXPONENT122);
 
-        	    	INT123 = (IToken)Match(input,INT,FOLLOW_INT_in_value3175); 
-        	    	stream_INT.Add(INT123);
+        	    	exp = (IToken)Match(input,INT,FOLLOW_INT_in_value3175); 
+        	    	stream_INT.Add(exp);
 
         	    	R_BRACKET124 = (IToken)Match(input,R_BRACKET,FOLLOW_R_BRACKET_in_value3177); 
         	    	stream_R_BRACKET.Add(R_BRACKET124);
@@ -331,9 +327,9 @@ public partial class asn1Parser : Parser
         	    	// token labels:      bas, mant, exp
         	    	// rule labels:       retval
         	    	retval.Tree = root_0;
-        	    	RewriteRuleTokenStream stream_bas = new RewriteRuleTokenStream(adaptor, "token bas", INT120);
-        	    	RewriteRuleTokenStream stream_mant = new RewriteRuleTokenStream(adaptor, "token mant", INT117);
-        	    	RewriteRuleTokenStream stream_exp = new RewriteRuleTokenStream(adaptor, "token exp", INT123);
+        	    	RewriteRuleTokenStream stream_bas = new RewriteRuleTokenStream(adaptor, "token bas", bas);
+        	    	RewriteRuleTokenStream stream_mant = new RewriteRuleTokenStream(adaptor, "token mant", mant);
+        	    	RewriteRuleTokenStream stream_exp = new RewriteRuleTokenStream(adaptor, "token exp", exp);
         	    	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
 
         	    	root_0 = (object)adaptor.GetNilNode();
@@ -554,9 +550,7 @@ public partial class asn1Parser : Parser
         	    	    int alt93 = 2;
         	    	    int LA93_0 = input.LA(1);
         	    	    
-        	    	    // A component may start with an INT or with any token type between UID and
-        	    	    // LID inclusive, so this test relies on the token type numbering keeping
-        	    	    // that range contiguous.
+        	    	    // A component starts with an INT, a UID or a LID.
         	    	    if ( (LA93_0 == INT || (LA93_0 >= UID && LA93_0 <= LID)) )
         	    	    {
         	    	        alt93 = 1;
@@ -577,8 +571,8 @@ public partial class asn1Parser : Parser
         				    break;
 
         				default:
-        				    // At least one component is required: "{ }" with no components raises
-        				    // EarlyExitException here, while case 12 is the form that accepts an
+        				    // At least one component is required: a bracket with no components here
+        				    // raises EarlyExitException, while case 12 is the form that accepts an
         				    // empty bracket pair.
         				    if (cnt93 >= 1) goto loop93;
         		            EarlyExitException eee93 =

@@ -8,7 +8,7 @@ namespace  Antlr.Asn1
     public partial class asn1Parser : Parser
     {
         // $ANTLR start moduleDefinition
-        // src/Asn1/Packet/Antlr-Grammar/parser.g:106:1: moduleDefinition : modulereference ( definitiveIdentifier )? DEFINITIONS ( EXPLICIT TAGS | IMPLICIT TAGS | AUTOMATIC TAGS )? ( EXTENSIBILITY IMPLIED )? ASSIG_OP BEGIN ( exports )? ( imports )? (typeAssigment|valueAssigment)* END -> ^( T_MODULE modulereference ( EXPLICIT )? ( IMPLICIT )? ( AUTOMATIC )? ( EXTENSIBILITY )? ( exports )? ( imports )? ( typeAssigment )* ( valueAssigment )* ) ;
+        // src/Asn1/Packet/Antlr-Grammar/parser.g:106:1: moduleDefinition : modulereference ( definitiveIdentifier )? DEFINITIONS ( EXPLICIT TAGS | IMPLICIT TAGS | AUTOMATIC TAGS )? ( EXTENSIBILITY IMPLIED )? ASSIG_OP BEGIN ( exports )? ( imports )? (typeAssigment|valueAssigment)* END -> ^( MODULE_DEF[$DEFINITIONS] modulereference ( EXPLICIT )? ( IMPLICIT )? ( AUTOMATIC )? ( EXTENSIBILITY )? ( exports )? ( imports )? ( typeAssigment )* ( valueAssigment )* ) ;
         public asn1Parser.moduleDefinition_return moduleDefinition() 
         {
             // Parses one module from its reference through END and returns a tree rooted at a node
@@ -72,7 +72,7 @@ namespace  Antlr.Asn1
             RewriteRuleSubtreeStream stream_typeAssigment = new RewriteRuleSubtreeStream(adaptor, "rule typeAssigment");
             try 
             {
-            	// src/Asn1/Packet/Antlr-Grammar/parser.g:107:5: ( modulereference ( definitiveIdentifier )? DEFINITIONS ( EXPLICIT TAGS | IMPLICIT TAGS | AUTOMATIC TAGS )? ( EXTENSIBILITY IMPLIED )? ASSIG_OP BEGIN ( exports )? ( imports )? (typeAssigment|valueAssigment)* END -> ^( T_MODULE modulereference ( EXPLICIT )? ( IMPLICIT )? ( AUTOMATIC )? ( EXTENSIBILITY )? ( exports )? ( imports )? ( typeAssigment )* ( valueAssigment )* ) )
+            	// src/Asn1/Packet/Antlr-Grammar/parser.g:107:5: ( modulereference ( definitiveIdentifier )? DEFINITIONS ( EXPLICIT TAGS | IMPLICIT TAGS | AUTOMATIC TAGS )? ( EXTENSIBILITY IMPLIED )? ASSIG_OP BEGIN ( exports )? ( imports )? (typeAssigment|valueAssigment)* END -> ^( MODULE_DEF[$DEFINITIONS] modulereference ( EXPLICIT )? ( IMPLICIT )? ( AUTOMATIC )? ( EXTENSIBILITY )? ( exports )? ( imports )? ( typeAssigment )* ( valueAssigment )* ) )
             	// src/Asn1/Packet/Antlr-Grammar/parser.g:108:3: modulereference ( definitiveIdentifier )? DEFINITIONS ( EXPLICIT TAGS | IMPLICIT TAGS | AUTOMATIC TAGS )? ( EXTENSIBILITY IMPLIED )? ASSIG_OP BEGIN ( exports )? ( imports )? (typeAssigment|valueAssigment)* END
             	{
             		// PushFollow records what may follow the sub-rule so error recovery can
